@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+
+namespace oofemanager
+{
+    /// <summary>
+    /// Isotropic linear-elastic material; its output writes density, E, nu and tAlpha.
+    /// </summary>
+    public class IsoLeMaterial : Material
+    {
+        double E;
+        double nu;
+        double density;
+        double tAlpha;
+
+        public IsoLeMaterial(int index)
+        {
+            E = 100000;
+            nu = 0.2;
+            density = 1;
+            tAlpha = 0.00000000000001;
+            this.index = index;
+            // Parameters order is density, E, nu, tAlpha, matching the form's grid columns.
+            paramaters = new List<object>();
+            paramaters.Add(density);
+            paramaters.Add(E);
+            paramaters.Add(nu);
+            paramaters.Add(tAlpha);
+        }
+
+        public IsoLeMaterial(double E, double nu, double d, double tA, int index)
+        {
+            this.E = E;
+            this.nu = nu;
+            this.density = d;
+            this.tAlpha = tA;
+            this.index = index;
+
+            paramaters = new List<object>();
+            paramaters.Add(density);
+            paramaters.Add(E);
+            paramaters.Add(nu);
+            paramaters.Add(tAlpha);
+        }
+
+        public IsoLeMaterial(List<Object> constants, int index)
+        {
+            // Any count other than 4 leaves every constant at 0 and the parameter list as the
+            // base's empty one; each entry must be a boxed double or the cast throws.
+            if (constants.Count == 4)
+            {
+                density = (double)constants[0];
+                E = (double)constants[1];
+                nu = (double)constants[2];
+                tAlpha = (double)constants[3];
+                paramaters = new List<object>();
+                // This list is ordered E, nu, density, tAlpha, unlike the other constructors.
+                paramaters.Add(E);
+                paramaters.Add(nu);
+                paramaters.Add(density);
+                paramaters.Add(tAlpha);
+            }
+            this.index = index;
+
+        }
+
+        public override string MaterialNameString()
+        {
+            return "IsoLeMaterial";
+        }
+
+        public override string MaterialOutput()
+        {
+            // Material 1 with defaults gives "ISOLE 1 d 1 E 100000 n 0.2 tAlpha 1E-14", each
+            // double formatted with the current culture.
+            return "ISOLE " + Number + " d " + density + " E " + E + " n " + nu + " tAlpha " + tAlpha;
+        }
+    }
+}
