@@ -52,7 +52,14 @@ namespace oofemanager
             switch (choice)
             {
                 case 0:
-                    material = new IsoLeMaterial(mesh.Materials.Count);
+                    // The constants are read from the grid's row in the order density, E, nu,
+                    // tAlpha, each as a number.
+                    constants.Clear();
+                    foreach (DataGridViewCell cell in dataGridViewIsoLE.Rows[0].Cells)
+                    {
+                        constants.Add(Double.Parse(cell.Value.ToString()));
+                    }
+                    material = new IsoLeMaterial(constants, mesh.Materials.Count);
                     break;
                 default:
                     break;

@@ -57,6 +57,7 @@ namespace oofemanager
             this.toolStripButtonProperties = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonModeler = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonMeshEditor = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonSettings = new System.Windows.Forms.ToolStripButton();
             this.tabPage10 = new System.Windows.Forms.TabPage();
             this.buttonCreateOofemInputFile = new System.Windows.Forms.Button();
             this.comboBoxAnalysisType = new System.Windows.Forms.ComboBox();
@@ -116,6 +117,9 @@ namespace oofemanager
             this.ColumnNodeBcY = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.tabControlMeshProperties = new System.Windows.Forms.TabControl();
             this.patchBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.consoleControl = new ConsoleControl.ConsoleControl();
+            this.modeler2D = new oofemanager.Modeler2D(this.consoleControl);
+            this.meshEditor2D = new oofemanager.MeshEditor2D(this.consoleControl);
             this.tabControlModelProperties.SuspendLayout();
             this.tabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewVertexes)).BeginInit();
@@ -350,7 +354,8 @@ namespace oofemanager
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripButtonProperties,
             this.toolStripButtonModeler,
-            this.toolStripButtonMeshEditor});
+            this.toolStripButtonMeshEditor,
+            this.toolStripButtonSettings});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
@@ -389,6 +394,13 @@ namespace oofemanager
             this.toolStripButtonMeshEditor.Text = "Mesh Editor";
             this.toolStripButtonMeshEditor.ToolTipText = "Mesh Editor";
             this.toolStripButtonMeshEditor.Click += new System.EventHandler(this.toolStripButtonMeshEditor_Click);
+            // 
+            // toolStripButtonSettings
+            // 
+            this.toolStripButtonSettings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonSettings.Name = "toolStripButtonSettings";
+            this.toolStripButtonSettings.Text = "Settings";
+            this.toolStripButtonSettings.Click += new System.EventHandler(this.toolStripButtonSettings_Click);
             // 
             // tabPage10
             // 
@@ -920,6 +932,13 @@ namespace oofemanager
             this.modeler2D.TabIndex = 0;
             this.modeler2D.Visible = false;
             // 
+            // consoleControl
+            // 
+            this.consoleControl.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.consoleControl.Name = "consoleControl";
+            this.consoleControl.Size = new System.Drawing.Size(1436, 100);
+            this.consoleControl.TabIndex = 6;
+            // 
             // patchBindingSource
             // 
             this.patchBindingSource.DataSource = typeof(oofemanager.Patch);
@@ -930,6 +949,7 @@ namespace oofemanager
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1436, 709);
             this.Controls.Add(this.tabControlMeshProperties);
+            this.Controls.Add(this.consoleControl);
             this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.tabControlModelProperties);
             this.Controls.Add(this.meshEditor2D);
@@ -1069,6 +1089,8 @@ namespace oofemanager
 
         private System.Windows.Forms.ToolStripButton toolStripButtonModeler;
         private System.Windows.Forms.ToolStripButton toolStripButtonMeshEditor;
+        private System.Windows.Forms.ToolStripButton toolStripButtonSettings;
+        private ConsoleControl.ConsoleControl consoleControl;
         private System.Windows.Forms.Button buttonCreateOofemInputFile;
 
     }

@@ -34,7 +34,7 @@ namespace oofemanager
         {
             InitializeComponent();
 
-            analysis = new Analysis();
+            analysis = new LinearStaticAnalysis();
 
             modelProperties = new ModelProperties();
             // The property helpers share the editors' model and mesh, so the grids and the
@@ -273,15 +273,17 @@ namespace oofemanager
             {
                 // The cell text is parsed as an int, and the parsed value is then written back
                 // into the cell. That write raises CellValueChanged once more, which stores the
-                // same value again.
+                // same value again and, the cell holding an int now, writes nothing.
                 meshEditor2D.Mesh.Nodes[nodeNumber - 1].BcX = Int32.Parse(dataGridViewNodes.Rows[rowindex].Cells[colindex].Value.ToString());
-                dataGridViewNodes.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.Nodes[nodeNumber - 1].BcX;
+                if (!(dataGridViewNodes.Rows[rowindex].Cells[colindex].Value is int))
+                    dataGridViewNodes.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.Nodes[nodeNumber - 1].BcX;
                 meshEditor2D.Invalidate();
             }
             else if (e.ColumnIndex == 4)
             {
                 meshEditor2D.Mesh.Nodes[nodeNumber - 1].BcY = Int32.Parse(dataGridViewNodes.Rows[rowindex].Cells[colindex].Value.ToString());
-                dataGridViewNodes.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.Nodes[nodeNumber - 1].BcY;
+                if (!(dataGridViewNodes.Rows[rowindex].Cells[colindex].Value is int))
+                    dataGridViewNodes.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.Nodes[nodeNumber - 1].BcY;
                 meshEditor2D.Invalidate();
             }
         }
@@ -311,13 +313,15 @@ namespace oofemanager
                 // as an int.
                 meshEditor2D.Mesh.Elements[elementNumber - 1].MaterialNumber =
                     Int32.Parse(dataGridViewElements.Rows[rowindex].Cells[colindex].Value.ToString());
-                dataGridViewElements.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.Elements[elementNumber - 1].MaterialNumber;
+                if (!(dataGridViewElements.Rows[rowindex].Cells[colindex].Value is int))
+                    dataGridViewElements.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.Elements[elementNumber - 1].MaterialNumber;
             }
             else if (e.ColumnIndex == 4)
             {
                   meshEditor2D.Mesh.Elements[elementNumber - 1].CrossSectionNumber =
                     Int32.Parse(dataGridViewElements.Rows[rowindex].Cells[colindex].Value.ToString());
-                dataGridViewElements.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.Elements[elementNumber - 1].CrossSectionNumber;
+                if (!(dataGridViewElements.Rows[rowindex].Cells[colindex].Value is int))
+                    dataGridViewElements.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.Elements[elementNumber - 1].CrossSectionNumber;
             }
         }
 
@@ -347,7 +351,8 @@ namespace oofemanager
                 if (searchedNodeSetIndex > -1)
                 {
                     meshEditor2D.Mesh.NodeSets[searchedNodeSetIndex].BcX = Int32.Parse(dataGridViewNodeSets.Rows[rowindex].Cells[colindex].Value.ToString());
-                    dataGridViewNodeSets.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.NodeSets[searchedNodeSetIndex].BcX;
+                    if (!(dataGridViewNodeSets.Rows[rowindex].Cells[colindex].Value is int))
+                        dataGridViewNodeSets.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.NodeSets[searchedNodeSetIndex].BcX;
 
                     foreach (Node node in meshEditor2D.Mesh.NodeSets[searchedNodeSetIndex].Nodes)
 
@@ -373,7 +378,8 @@ namespace oofemanager
                 if (searchedNodeSetIndex > -1)
                 {
                     meshEditor2D.Mesh.NodeSets[searchedNodeSetIndex].BcY = Int32.Parse(dataGridViewNodeSets.Rows[rowindex].Cells[colindex].Value.ToString());
-                    dataGridViewNodeSets.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.NodeSets[searchedNodeSetIndex].BcY;
+                    if (!(dataGridViewNodeSets.Rows[rowindex].Cells[colindex].Value is int))
+                        dataGridViewNodeSets.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.NodeSets[searchedNodeSetIndex].BcY;
 
                     foreach (Node node in meshEditor2D.Mesh.NodeSets[searchedNodeSetIndex].Nodes)
                     {
@@ -452,7 +458,8 @@ namespace oofemanager
                         dataGridViewElements.Rows[elem.Number - 1].Cells[3].Value = meshEditor2D.Mesh.Elements[elem.Number - 1].MaterialNumber;
                     }
                     meshEditor2D.Mesh.ElementSets[searchedElementSetIndex].MaterialNumber = Int32.Parse(dataGridViewElementSets.Rows[rowindex].Cells[colindex].Value.ToString());
-                    dataGridViewElementSets.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.ElementSets[searchedElementSetIndex].MaterialNumber;
+                    if (!(dataGridViewElementSets.Rows[rowindex].Cells[colindex].Value is int))
+                        dataGridViewElementSets.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.ElementSets[searchedElementSetIndex].MaterialNumber;
                 }
             }
             else if (e.ColumnIndex == 3) 
@@ -468,7 +475,8 @@ namespace oofemanager
                 if (searchedElementSetIndex > -1)
                 {
                     meshEditor2D.Mesh.ElementSets[searchedElementSetIndex].CrossSectionNumber = Int32.Parse(dataGridViewElementSets.Rows[rowindex].Cells[colindex].Value.ToString());
-                    dataGridViewElementSets.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.ElementSets[searchedElementSetIndex].CrossSectionNumber;
+                    if (!(dataGridViewElementSets.Rows[rowindex].Cells[colindex].Value is int))
+                        dataGridViewElementSets.Rows[rowindex].Cells[colindex].Value = meshEditor2D.Mesh.ElementSets[searchedElementSetIndex].CrossSectionNumber;
 
                     // The set's cross section is stored first, then copied to every member element
                     // and its grid row.
@@ -510,7 +518,8 @@ namespace oofemanager
                 // The step count must be an integer. The parsed value is written back into the
                 // cell.
                 analysis.NumberOfSteps = Int32.Parse(dataGridViewLinearStatic.Rows[rowindex].Cells[colindex].Value.ToString());
-                dataGridViewLinearStatic.Rows[rowindex].Cells[colindex].Value = analysis.NumberOfSteps;
+                if (!(dataGridViewLinearStatic.Rows[rowindex].Cells[colindex].Value is int))
+                    dataGridViewLinearStatic.Rows[rowindex].Cells[colindex].Value = analysis.NumberOfSteps;
             }
         }
 
@@ -615,7 +624,7 @@ namespace oofemanager
                 { 
                     virtualValue = "No"; 
                 }
-                dataGridViewVertexes.Rows.Add(vertex.Number, vertex.X, vertex.Y, vertex.Weight, vertex.Size, vertex.Factor, hiddenValue, outputValue, virtualValue);
+                dataGridViewVertexes.Rows.Add(vertex.Number, vertex.X, vertex.Y, vertex.Weight, vertex.Size, vertex.Property, outputValue, hiddenValue, virtualValue);
             }
         }
 
@@ -665,12 +674,11 @@ namespace oofemanager
                     isHoleValue = "No";
                 }
 
-                // The Subpatches cell always starts at "0" and is not read from the patch.
                 // Boundary curves are shown as an array of their numbers.
                 dataGridViewPatches.Rows.Add(new object[] { 
                     patch.Number, 
                     curveNumbers.ToArray(), 
-                    "0", 
+                    patch.Subpatches.ToString(), 
                     isHoleValue });
             }
         }
@@ -682,34 +690,35 @@ namespace oofemanager
 
             string value = dataGridViewVertexes.Rows[rowindex].Cells[0].Value.ToString();
             int vertexNumber = Int32.Parse(value);
+            // Vertexes keep their numbers when others are deleted, so a row's vertex is found by
+            // its number.
+            Vertex vertex = modeler2D.Model.Vertexes.Find(v => v.Number == vertexNumber);
 
             if (e.ColumnIndex == 1)
             {
-                // Vertexes are looked up by position Number - 1, so vertex numbers must start at 1
-                // and match their list position.
-                modeler2D.Model.Vertexes[vertexNumber - 1].X = Double.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
+                vertex.X = Double.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
                 modeler2D.Invalidate();
             }
             else if (e.ColumnIndex == 2)
             {
-                modeler2D.Model.Vertexes[vertexNumber - 1].Y = Double.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
+                vertex.Y = Double.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
                 modeler2D.Invalidate();
 
             }
             else if (e.ColumnIndex == 3)
             {
 
-                modeler2D.Model.Vertexes[vertexNumber - 1].Weight = Double.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
+                vertex.Weight = Double.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
 
             }
             else if (e.ColumnIndex == 4)
             {
-                modeler2D.Model.Vertexes[vertexNumber - 1].Size = Double.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
+                vertex.Size = Double.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
 
             }
             else if (e.ColumnIndex == 5)
             {
-                modeler2D.Model.Vertexes[vertexNumber - 1].Property = Int32.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
+                vertex.Property = Int32.Parse(dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString());
 
             }
             else if (e.ColumnIndex == 6)
@@ -718,33 +727,33 @@ namespace oofemanager
                 // false.
                 if (dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString() == "Yes")
                 {
-                    modeler2D.Model.Vertexes[vertexNumber - 1].Output = true;
+                    vertex.Output = true;
                 }
                 else
                 {
-                    modeler2D.Model.Vertexes[vertexNumber - 1].Output = false;
+                    vertex.Output = false;
                 }
             }
             else if (e.ColumnIndex == 7)
             {
                 if (dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString() == "Yes")
                 {
-                    modeler2D.Model.Vertexes[vertexNumber - 1].Hidden = true;
+                    vertex.Hidden = true;
                 }
                 else
                 {
-                    modeler2D.Model.Vertexes[vertexNumber - 1].Hidden = false;
+                    vertex.Hidden = false;
                 }
             }
             else if (e.ColumnIndex == 8)
             {
                 if (dataGridViewVertexes.Rows[rowindex].Cells[colindex].Value.ToString() == "Yes")
                 {
-                    modeler2D.Model.Vertexes[vertexNumber - 1].Virtual = true;
+                    vertex.Virtual = true;
                 }
                 else
                 {
-                    modeler2D.Model.Vertexes[vertexNumber - 1].Virtual = false;
+                    vertex.Virtual = false;
                 }
             }
         }
@@ -756,24 +765,33 @@ namespace oofemanager
 
             string value = dataGridViewPatches.Rows[rowindex].Cells[0].Value.ToString();
             int patchNumber = Int32.Parse(value);
+            Patch patch = modeler2D.Model.Patches.Find(p => p.Number == patchNumber);
 
             if (e.ColumnIndex == 2)
             {
-                // Patches are looked up by position Number - 1, like vertexes.
-                modeler2D.Model.Patches[patchNumber - 1].Subpatches = Int32.Parse(dataGridViewPatches.Rows[rowindex].Cells[colindex].Value.ToString());
+                // Patches are found by number, like vertexes.
+                patch.Subpatches = Int32.Parse(dataGridViewPatches.Rows[rowindex].Cells[colindex].Value.ToString());
             }
             else if (e.ColumnIndex == 3)
             {
                 if (dataGridViewPatches.Rows[rowindex].Cells[colindex].Value.ToString() == "Yes")
                 {
-                    modeler2D.Model.Patches[patchNumber - 1].Hole = true;
+                    patch.Hole = true;
                 }
                 else
                 {
-                    modeler2D.Model.Patches[patchNumber - 1].Hole = false;
+                    patch.Hole = false;
                 }
             }
 
+        }
+
+        private void dataGridViewCurves_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void dataGridViewMaterials_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
         }
 
         private void buttonCreateBC_Click(object sender, EventArgs e)
@@ -943,6 +961,12 @@ namespace oofemanager
             // The model property tabs are hidden along with the modeler.
             tabControlModelProperties.Visible = false;
             meshEditor2D.Visible = true;
+        }
+
+        private void toolStripButtonSettings_Click(object sender, EventArgs e)
+        {
+            SettingsForm settingsForm = new SettingsForm();
+            settingsForm.ShowDialog();
         }
 
 

@@ -150,8 +150,8 @@ namespace oofemanager
         /// <returns></returns>
         public override string ElementOutput(Analysis a)
         {
-            // The type is set only for a Linear analysis. Any other analysis keeps the previous
-            // value, which starts as the enum default, TrPlaneStress2d.
+            // The type is set only for a plane stress analysis. Any other analysis keeps the
+            // previous value, which starts as the enum default, TrPlaneStress2d.
             giveOOfemElementType(a);
 
             // The result has the form "<type> <number> nodes 3 n0 n1 n2 mat m crossSect c", using
@@ -166,7 +166,7 @@ namespace oofemanager
         /// <param name="a">analyysi jota kuvataan</param>
         private void giveOOfemElementType(Analysis a)
         {
-            if (a.AnalType == Analysis.AnalysisType.Linear)
+            if (a.AnalType == Analysis.AnalysisType.PlaneStress)
             {
                 oofemElemType = OofemElementType.TrPlaneStress2d;
             }

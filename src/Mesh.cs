@@ -226,9 +226,9 @@ namespace oofemanager
         /// <param name="iT">Interpolaation tyyppi</param>
         public void AddElement(List<Node> nodeList, Element.GeometryType gT, Element.InterpolationType iT)
         {
-            if (gT == Element.GeometryType.Triangle)
+            if (gT == Element.GeometryType.triangle)
             {
-                if (iT == Element.InterpolationType.Linear)
+                if (iT == Element.InterpolationType.linear)
                 {
                     // The triangle is built with id equal to the element count, but it is not
                     // added to the elements list.
@@ -247,9 +247,9 @@ namespace oofemanager
         /// <param name="id"></param>
         public void AddElement(List<Node> nodeList, Element.GeometryType gT, Element.InterpolationType iT, int id)
         {
-            if (gT == Element.GeometryType.Triangle)
+            if (gT == Element.GeometryType.triangle)
             {
-                if (iT == Element.InterpolationType.Linear)
+                if (iT == Element.InterpolationType.linear)
                 {
                     LinearTriangle kolmio = new LinearTriangle(nodeList, id);
                     elements.Add(kolmio);
@@ -263,9 +263,9 @@ namespace oofemanager
         /// </summary>
         public void AddElement(List<Node> nodeList, Element.GeometryType gT, Element.InterpolationType iT, int id, int patchId)
         {
-            if (gT == Element.GeometryType.Triangle)
+            if (gT == Element.GeometryType.triangle)
             {
-                if (iT == Element.InterpolationType.Linear)
+                if (iT == Element.InterpolationType.linear)
                 {
                     LinearTriangle kolmio = new LinearTriangle(nodeList, id, patchId);
                     elements.Add(kolmio);

@@ -675,14 +675,17 @@ namespace oofemanager
 			{
 				this.Mesh.Nodes[nodeNumber - 1].BcX = int.Parse(this.dataGridViewNodes.Rows[rIndex].Cells[cIndex].Value.ToString());
 				// The parsed int is written back so the cell holds an int and not the edited text,
-				// which keeps the combo cell's value type consistent.
-				this.dataGridViewNodes.Rows[rIndex].Cells[cIndex].Value = this.Mesh.Nodes[nodeNumber - 1].BcX;
+				// which keeps the combo cell's value type consistent. A cell that holds an int
+				// already is left alone, since Mono raises CellValueChanged on every write.
+				if (!(this.dataGridViewNodes.Rows[rIndex].Cells[cIndex].Value is int))
+					this.dataGridViewNodes.Rows[rIndex].Cells[cIndex].Value = this.Mesh.Nodes[nodeNumber - 1].BcX;
 				this.Invalidate();
 			}
 			else if (e.ColumnIndex == 4)
 			{
 				this.Mesh.Nodes[nodeNumber - 1].BcY = int.Parse(this.dataGridViewNodes.Rows[rIndex].Cells[cIndex].Value.ToString());
-				this.dataGridViewNodes.Rows[rIndex].Cells[cIndex].Value = this.Mesh.Nodes[nodeNumber - 1].BcY;
+				if (!(this.dataGridViewNodes.Rows[rIndex].Cells[cIndex].Value is int))
+					this.dataGridViewNodes.Rows[rIndex].Cells[cIndex].Value = this.Mesh.Nodes[nodeNumber - 1].BcY;
 				this.Invalidate();
 			}
      	}
@@ -698,13 +701,19 @@ namespace oofemanager
 			if (e.ColumnIndex == 3)
 			{
 				this.Mesh.Elements[elNumber - 1].MaterialNumber = int.Parse(this.dataGridViewElements.Rows[rIndex].Cells[cIndex].Value.ToString());
-				this.dataGridViewElements.Rows[rIndex].Cells[cIndex].Value = this.Mesh.Elements[elNumber - 1].MaterialNumber;
+				if (!(this.dataGridViewElements.Rows[rIndex].Cells[cIndex].Value is int))
+					this.dataGridViewElements.Rows[rIndex].Cells[cIndex].Value = this.Mesh.Elements[elNumber - 1].MaterialNumber;
 			}
 			else if (e.ColumnIndex == 4)
 			{
 				this.Mesh.Elements[elNumber - 1].CrossSectionNumber = int.Parse(this.dataGridViewElements.Rows[rIndex].Cells[cIndex].Value.ToString());
-				this.dataGridViewElements.Rows[rIndex].Cells[cIndex].Value = this.Mesh.Elements[elNumber - 1].CrossSectionNumber;
+				if (!(this.dataGridViewElements.Rows[rIndex].Cells[cIndex].Value is int))
+					this.dataGridViewElements.Rows[rIndex].Cells[cIndex].Value = this.Mesh.Elements[elNumber - 1].CrossSectionNumber;
 			}
+     	}
+     	
+     	void dataGridViewMaterials_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+     	{
      	}
      	
      	void dataGridViewNodeSets_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -731,7 +740,8 @@ namespace oofemanager
 					// The set's BC is copied to every node in it and mirrored into the Nodes grid
 					// row number - 1, column 3.
 					this.Mesh.NodeSets[crtNsI].BcX = int.Parse(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value.ToString());
-					this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.NodeSets[crtNsI].BcX;
+					if (!(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value is int))
+						this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.NodeSets[crtNsI].BcX;
 					
 					foreach(Node nd in this.Mesh.NodeSets[crtNsI].Nodes)
 					{
@@ -754,7 +764,8 @@ namespace oofemanager
 				if(crtNsI > -1)
 				{
 					this.Mesh.NodeSets[crtNsI].BcY = int.Parse(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value.ToString());
-					this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.NodeSets[crtNsI].BcY;
+					if (!(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value is int))
+						this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.NodeSets[crtNsI].BcY;
 					
 					foreach(Node nd in this.Mesh.NodeSets[crtNsI].Nodes)
 					{
@@ -822,7 +833,8 @@ namespace oofemanager
 						this.dataGridViewElements.Rows[el.Number - 1].Cells[3].Value = this.Mesh.Elements[el.Number - 1].MaterialNumber;
 					}
 					this.Mesh.ElementSets[crtEsI].MaterialNumber = int.Parse(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value.ToString());
-					this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.ElementSets[crtEsI].MaterialNumber;
+					if (!(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value is int))
+						this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.ElementSets[crtEsI].MaterialNumber;
 				}
 			}
 			else if (e.ColumnIndex == 3)
@@ -838,7 +850,8 @@ namespace oofemanager
 				if(crtEsI > -1)
 				{
 					this.Mesh.ElementSets[crtEsI].CrossSectionNumber = int.Parse(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value.ToString());
-					this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.ElementSets[crtEsI].CrossSectionNumber;
+					if (!(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value is int))
+						this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.ElementSets[crtEsI].CrossSectionNumber;
 					foreach(Element el in this.Mesh.ElementSets[crtEsI].Elements)
 					{
 						this.Mesh.Elements[el.Number - 1].CrossSectionNumber = int.Parse(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value.ToString());
@@ -874,7 +887,8 @@ namespace oofemanager
 			{
 				// The step count must parse as an integer and is written back normalized.
 				analysis.NumberOfSteps = int.Parse(this.dataGridViewLinearStatic.Rows[rIndex].Cells[cIndex].Value.ToString());
-				this.dataGridViewLinearStatic.Rows[rIndex].Cells[cIndex].Value = analysis.NumberOfSteps;
+				if (!(this.dataGridViewLinearStatic.Rows[rIndex].Cells[cIndex].Value is int))
+					this.dataGridViewLinearStatic.Rows[rIndex].Cells[cIndex].Value = analysis.NumberOfSteps;
 			}
      	}
      	

@@ -30,6 +30,10 @@ namespace oofemanager
         {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(oofemanager.Modeler2D));
 			this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+			this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+			this.t3dToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.createT3DInputFIleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.runT3dToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.addVertexButton = new System.Windows.Forms.ToolStripButton();
 			this.addCurveButton = new System.Windows.Forms.ToolStripButton();
 			this.addPatchButton = new System.Windows.Forms.ToolStripButton();
@@ -61,6 +65,7 @@ namespace oofemanager
 			this.ColumnPatchHole = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.toolStripButtonProperties = new System.Windows.Forms.ToolStripButton();
 			this.toolStrip1.SuspendLayout();
+			this.menuStrip1.SuspendLayout();
 			this.tabControlModelProperties.SuspendLayout();
 			this.tabPage1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewVertexes)).BeginInit();
@@ -89,6 +94,36 @@ namespace oofemanager
 			this.toolStrip1.TabIndex = 0;
 			this.toolStrip1.Text = "toolStrip1";
 			this.toolStrip1.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.toolStrip1_ItemClicked);
+			// 
+			// menuStrip1
+			// 
+			this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.t3dToolStripMenuItem});
+			this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+			this.menuStrip1.Name = "menuStrip1";
+			this.menuStrip1.Size = new System.Drawing.Size(1438, 24);
+			this.menuStrip1.TabIndex = 5;
+			this.menuStrip1.Text = "menuStrip1";
+			// 
+			// t3dToolStripMenuItem
+			// 
+			this.t3dToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.createT3DInputFIleToolStripMenuItem,
+            this.runT3dToolStripMenuItem});
+			this.t3dToolStripMenuItem.Name = "t3dToolStripMenuItem";
+			this.t3dToolStripMenuItem.Text = "T3D";
+			// 
+			// createT3DInputFIleToolStripMenuItem
+			// 
+			this.createT3DInputFIleToolStripMenuItem.Name = "createT3DInputFIleToolStripMenuItem";
+			this.createT3DInputFIleToolStripMenuItem.Text = "Create T3D Input File";
+			this.createT3DInputFIleToolStripMenuItem.Click += new System.EventHandler(this.createT3DInputFIleToolStripMenuItem_Click);
+			// 
+			// runT3dToolStripMenuItem
+			// 
+			this.runT3dToolStripMenuItem.Name = "runT3dToolStripMenuItem";
+			this.runT3dToolStripMenuItem.Text = "Run T3D";
+			this.runT3dToolStripMenuItem.Click += new System.EventHandler(this.runT3dToolStripMenuItem_Click);
 			// 
 			// addVertexButton
 			// 
@@ -359,10 +394,13 @@ namespace oofemanager
 			this.AutoSize = true;
 			this.Controls.Add(this.tabControlModelProperties);
 			this.Controls.Add(this.toolStrip1);
+			this.Controls.Add(this.menuStrip1);
 			this.Name = "Modeler2D";
 			this.Size = new System.Drawing.Size(1438, 734);
 			this.toolStrip1.ResumeLayout(false);
 			this.toolStrip1.PerformLayout();
+			this.menuStrip1.ResumeLayout(false);
+			this.menuStrip1.PerformLayout();
 			this.tabControlModelProperties.ResumeLayout(false);
 			this.tabPage1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewVertexes)).EndInit();
@@ -378,6 +416,10 @@ namespace oofemanager
         #endregion
 
         private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem t3dToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem createT3DInputFIleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem runT3dToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton addVertexButton;
         private System.Windows.Forms.ToolStripButton addCurveButton;
         private System.Windows.Forms.ToolStripButton addPatchButton;

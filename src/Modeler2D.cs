@@ -489,8 +489,12 @@ namespace oofemanager
 
 		private void runT3dToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-            // The generator's path is asked for only once and then kept for the rest of the
-            // session. If the dialog is cancelled, nothing is run.
+            // The generator's path is taken from the settings, or else asked for once, and then
+            // kept for the rest of the session. If the dialog is cancelled, nothing is run.
+            if (t3dPath == null && !String.IsNullOrEmpty(Properties.Settings.Default.T3dExecutablePath))
+            {
+                t3dPath = Properties.Settings.Default.T3dExecutablePath;
+            }
             if (t3dPath == null)
             {
                 OpenFileDialog o = new OpenFileDialog();
@@ -549,9 +553,8 @@ namespace oofemanager
 				}
 				else y3 = "No";
 				// The order of values must match the designer columns: Number, X, Y, Weight, Size,
-				// Property, Output, Hidden, Virtual. Factor fills the Property column, yet edits
-				// in that column are written back to Property.
-				dataGridViewVertexes.Rows.Add((object)v.Number, (object)v.X, (object)v.Y, (object)v.Weight, (object)v.Size, (object)v.Factor, (object)y2, (object)y1, (object)y3);
+				// Property, Output, Hidden, Virtual.
+				dataGridViewVertexes.Rows.Add((object)v.Number, (object)v.X, (object)v.Y, (object)v.Weight, (object)v.Size, (object)v.Property, (object)y2, (object)y1, (object)y3);
 			}
 		}
 
@@ -588,16 +591,14 @@ namespace oofemanager
 				}
 				else st2 = "No";
 
-                // The boundary column receives an int array, not a string, and the Subpatches
-                // column always starts at "0" whatever the patch holds.
-                dataGridViewPatches.Rows.Add((object)p.Number, (object)boundaryCurveNumbers.ToArray(), (object)"0", (object)st2);
+                // The boundary column receives an int array, not a string.
+                dataGridViewPatches.Rows.Add((object)p.Number, (object)boundaryCurveNumbers.ToArray(), (object)p.Subpatches.ToString(), (object)st2);
             }
         }
 
 		/// <summary>
-		/// Writes an edited cell back to the model. The vertex is found at index Number - 1, so
-		/// vertex numbers must run 1, 2, 3 … in list order. Parse throws on text that is not a
-		/// number.
+		/// Writes an edited cell back to the model. The vertex is found by its number, which it
+		/// keeps when others are deleted. Parse throws on text that is not a number.
 		/// </summary>
 		private void dataGridViewVertexes_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
@@ -605,55 +606,56 @@ namespace oofemanager
 			int columnIndex = e.ColumnIndex;
 			string numberString = dataGridViewVertexes.Rows[rowIndex].Cells[0].Value.ToString();
 			int number = Int32.Parse(numberString);
+			Vertex vertex = Model.Vertexes.Find(v => v.Number == number);
 			if (e.ColumnIndex == 1)
 			{
-				Model.Vertexes[number - 1].X = Double.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
+				vertex.X = Double.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
                 // Only X and Y repaint the view, because only they change the drawing.
                 Invalidate();
 			}
 			else if (e.ColumnIndex == 2)
 			{
-				Model.Vertexes[number - 1].Y = Double.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
+				vertex.Y = Double.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
                 Invalidate();
 			}
 			else if (e.ColumnIndex == 3)
 			{
-				Model.Vertexes[number - 1].Weight = Double.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
+				vertex.Weight = Double.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
 				
 			}
 			else if (e.ColumnIndex == 4)
 			{
-				Model.Vertexes[number - 1].Size = Double.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
+				vertex.Size = Double.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
 				
 			}
 			else if (e.ColumnIndex == 5)
 			{
-				Model.Vertexes[number - 1].Property = Int32.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
+				vertex.Property = Int32.Parse(dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString());
 				
 			}
 			else if (e.ColumnIndex == 6)
 			{
 				if (dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString() == "Yes")
 				{
-					Model.Vertexes[number - 1].Output = true;
+					vertex.Output = true;
 				}
-				else Model.Vertexes[number - 1].Output = false;
+				else vertex.Output = false;
 			}
 			else if (e.ColumnIndex == 7)
 			{
 				if (dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString() == "Yes")
 				{
-					Model.Vertexes[number - 1].Hidden = true;
+					vertex.Hidden = true;
 				}
-				else Model.Vertexes[number - 1].Hidden = false;
+				else vertex.Hidden = false;
 			}
 			else if (e.ColumnIndex == 8)
 			{
 				if (dataGridViewVertexes.Rows[rowIndex].Cells[columnIndex].Value.ToString() == "Yes")
 				{
-					Model.Vertexes[number - 1].Virtual = true;
+					vertex.Virtual = true;
 				}
-				else Model.Vertexes[number - 1].Virtual = false;
+				else vertex.Virtual = false;
 			}
 		}
 
@@ -661,7 +663,7 @@ namespace oofemanager
         {
         }
 		/// <summary>
-		/// Same Number - 1 lookup as for vertexes. Only the Subpatches and Hole columns are
+		/// Same lookup by number as for vertexes. Only the Subpatches and Hole columns are
 		/// editable here.
 		/// </summary>
 		private void dataGridViewPatches_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -670,18 +672,19 @@ namespace oofemanager
 			int columnIndex = e.ColumnIndex;
 			string numberString = dataGridViewPatches.Rows[rowIndex].Cells[0].Value.ToString();
 			int number = Int32.Parse(numberString);
+			Patch patch = Model.Patches.Find(p => p.Number == number);
 			if (e.ColumnIndex == 2)
 			{
-				Model.Patches[number - 1].Subpatches = Int32.Parse(dataGridViewPatches.Rows[rowIndex].Cells[columnIndex].Value.ToString());
+				patch.Subpatches = Int32.Parse(dataGridViewPatches.Rows[rowIndex].Cells[columnIndex].Value.ToString());
 				
 			}
 			else if (e.ColumnIndex == 3)
 			{
 				if (dataGridViewPatches.Rows[rowIndex].Cells[columnIndex].Value.ToString() == "Yes")
 				{
-					Model.Patches[number - 1].Hole = true;
+					patch.Hole = true;
 				}
-				else Model.Patches[number - 1].Hole = false;
+				else patch.Hole = false;
 			}
 		}
     }
