@@ -1026,13 +1026,17 @@ namespace oofemanager
 
 		/// <summary>
 		/// This handler is the one wired to the Create button. It behaves like
-		/// buttonCreateCS_Click.
+		/// buttonCreateCS_Click, and takes the thick and width of a Simple CS from its grid.
 		/// </summary>
 		void buttonCreateCS_Click_1(object sender, EventArgs e)
 		{
 			if(this.comboBoxCrossSectionType.SelectedIndex == 0)
 			{
-				this.cSection = new SimpleCS(this.Mesh.CrossSections.Count);
+				// Thick and width are read from the grid's row as whole numbers.
+				SimpleCS simpleCS = new SimpleCS(this.Mesh.CrossSections.Count);
+				simpleCS.Thick = Int32.Parse(this.dataGridViewSimpleCS.Rows[0].Cells[0].Value.ToString());
+				simpleCS.Width = Int32.Parse(this.dataGridViewSimpleCS.Rows[0].Cells[1].Value.ToString());
+				this.cSection = simpleCS;
 			}
 			this.Mesh.CrossSections.Add(this.cSection);
 			this.updateCSDataGridView();
@@ -1130,9 +1134,7 @@ namespace oofemanager
 			
 			foreach(CrossSection cs in crossSections)
 			{
-				// Every cross section is written with thickness 1 and width 1, regardless of the
-				// grid values.
-				w.WriteLine("SimpleCS " + cs.Number + " Thick 1 Width 1");
+				w.WriteLine(cs.CrossSectionOutput());
 			}
 			
 			foreach(Material m in materials)

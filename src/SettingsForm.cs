@@ -65,14 +65,14 @@ namespace oofemanager
         }
 
         /// <summary>
-        /// Only the in-memory settings are changed here; nothing in this form calls Save, so the
-        /// values persist only if something else saves them.
+        /// Stores the three paths and saves them, so they last to the next start.
         /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
             Settings.Default.OofemExecutablePath = textBoxOofemExePath.Text;
             Settings.Default.T3dExecutablePath = textBoxT3dExePath.Text;
             Settings.Default.ParaviewExecutablePath = textBoxParaviewExePath.Text;
+            Settings.Default.Save();
             // Closing the form another way skips these assignments and discards any edits made in
             // the boxes.
             this.Close();

@@ -42,12 +42,12 @@ namespace oofemanager
 
         /// <summary>
         /// Produces one text line for solver input, e.g. number 3, thick 2, width 1 gives "SimpleCS
-        /// 3 thics 2 width 1". The keyword is written exactly as spelled here.
+        /// 3 thick 2 width 1".
         /// </summary>
         public override string CrossSectionOutput()
         {
             return CrossSectionName().ToString() + " " +
-                Number.ToString() + " thics " +
+                Number.ToString() + " thick " +
                 thick.ToString() + " width " +
                 width.ToString();
         }

@@ -105,9 +105,7 @@ namespace oofemanager
             if (isSelected)
             {
                 b = Brushes.Red;
-                // The selected square runs from -5 to 10, so it is not centred on the vertex,
-                // unlike the 6 by 6 square from -3 to 3.
-                g.FillRectangle(b, -5, -5, 15, 15);
+                g.FillRectangle(b, -5, -5, 10, 10);
             } else
             {
                 b = Brushes.Blue;

@@ -163,9 +163,10 @@ namespace oofemanager.Tests
             MeshEditor2D editor = OpenSample(form);
 
             Choose(editor, "comboBoxCrossSectionType");
+            Ui.Find<DataGridView>(editor, "dataGridViewSimpleCS").Rows[0].Cells[0].Value = "2";
             Ui.Push(Ui.Find<Button>(editor, "buttonCreateCS"));
 
-            Assert.Equal("SimpleCS 1 thics 1 width 1", Assert.Single(editor.Mesh.CrossSections).CrossSectionOutput());
+            Assert.Equal("SimpleCS 1 thick 2 width 1", Assert.Single(editor.Mesh.CrossSections).CrossSectionOutput());
             Assert.Equal("SimpleCS", Ui.Find<DataGridView>(editor, "dataGridViewCS").Rows[0].Cells[1].Value);
         }
 
@@ -220,6 +221,7 @@ namespace oofemanager.Tests
             MeshEditor2D editor = OpenSample(form);
             editor.Mesh.AddMaterial(new IsoLeMaterial(0));
             Choose(editor, "comboBoxCrossSectionType");
+            Ui.Find<DataGridView>(editor, "dataGridViewSimpleCS").Rows[0].Cells[1].Value = "4";
             Ui.Push(Ui.Find<Button>(editor, "buttonCreateCS"));
             Ui.Find<TextBox>(editor, "textBoxBcValue").Text = "2.5";
             Ui.Push(Ui.Find<Button>(editor, "buttonCreateBC"));
@@ -233,7 +235,7 @@ namespace oofemanager.Tests
             Assert.Contains("ndofman 8 nelem 4 ncrosssect 1 nmat 1 nbc 2 nltf 1 nic 0", lines);
             Assert.Contains("Node 2 coords 3 2 0 0 bc 2 0 0", lines);
             Assert.Contains("TrPlaneStress2d 1 nodes 3 1 5 4 mat 1 crossSect 0", lines);
-            Assert.Contains("SimpleCS 1 Thick 1 Width 1", lines);
+            Assert.Contains("SimpleCS 1 thick 1 width 4", lines);
             Assert.Contains("ISOLE 1 d 1 E 100000 n 0.2 tAlpha 1E-14", lines);
             Assert.Contains("BoundaryCondition 2 prescribedValue 2.5 loadTimeFunction 1", lines);
         }
@@ -246,6 +248,7 @@ namespace oofemanager.Tests
             Control mainTabs = form.Controls["tabControlMeshProperties"];
             editor.Mesh.AddMaterial(new IsoLeMaterial(0));
             Choose(mainTabs, "comboBoxCrossSectionType");
+            Ui.Find<DataGridView>(mainTabs, "dataGridViewSimpleCS").Rows[0].Cells[0].Value = "3";
             Ui.Push(Ui.Find<Button>(mainTabs, "buttonCreateCS"));
             Choose(mainTabs, "comboBoxAnalysisType");
             Ui.Find<DataGridView>(mainTabs, "dataGridViewLinearStatic").Rows[0].Cells[0].Value = "3";
@@ -254,9 +257,11 @@ namespace oofemanager.Tests
 
             string[] lines = File.ReadAllLines("oofem.in");
             Assert.Equal("LinearStatic nsteps 3", lines[3]);
-            Assert.Contains("ndofman 8 nelem 4 ncrossect 1 nmat 1 nbc 1 nltf 1 nic 0", lines);
+            Assert.Contains("OutputManager tstep_all dofman_all element_all", lines);
+            Assert.Contains("ndofman 8 nelem 4 ncrosssect 1 nmat 1 nbc 1 nltf 1 nic 0", lines);
             Assert.Contains("Node 8 coords 3 3 3 0 bc 2 0 0", lines);
-            Assert.Contains("SimpleCS 1 thics 1 width 1", lines);
+            Assert.Contains("SimpleCS 1 thick 3 width 1", lines);
+            Assert.Contains("BoundaryCondition 1 prescribedValue 0 loadTimeFunction 1", lines);
         }
 
         [Fact]
@@ -287,17 +292,26 @@ namespace oofemanager.Tests
             GeometryForm form = Ui.Start();
             string shown = null;
 
-            Ui.OnForm(Ui.Item(form, "toolStripButtonSettings").PerformClick, delegate(Form settings)
+            try
             {
-                Ui.Find<TextBox>(settings, "textBoxOofemExePath").Text = "/opt/oofem/bin/oofem";
-                Ui.Find<Button>(settings, "buttonOK").PerformClick();
-            });
-            Ui.OnForm(Ui.Item(form, "toolStripButtonSettings").PerformClick, delegate(Form settings)
-            {
-                shown = Ui.Find<TextBox>(settings, "textBoxOofemExePath").Text;
-            });
+                Ui.OnForm(Ui.Item(form, "toolStripButtonSettings").PerformClick, delegate(Form settings)
+                {
+                    Ui.Find<TextBox>(settings, "textBoxOofemExePath").Text = "/opt/oofem/bin/oofem";
+                    Ui.Find<Button>(settings, "buttonOK").PerformClick();
+                });
+                // Reloading reads back what was saved, as the next start does.
+                Ui.Settings().Reload();
+                Ui.OnForm(Ui.Item(form, "toolStripButtonSettings").PerformClick, delegate(Form settings)
+                {
+                    shown = Ui.Find<TextBox>(settings, "textBoxOofemExePath").Text;
+                });
 
-            Assert.Equal("/opt/oofem/bin/oofem", shown);
+                Assert.Equal("/opt/oofem/bin/oofem", shown);
+            }
+            finally
+            {
+                Ui.ForgetSettings();
+            }
         }
     }
 }

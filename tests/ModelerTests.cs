@@ -279,25 +279,32 @@ namespace oofemanager.Tests
             GeometryForm form = Ui.Start();
             Modeler2D modeler = OpenModeler(form);
             DrawRectangle(modeler);
-            Ui.OnForm(Ui.Item(form, "toolStripButtonSettings").PerformClick, delegate(Form settings)
+            try
             {
-                Ui.Find<TextBox>(settings, "textBoxT3dExePath").Text = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "t3d.exe");
-                Ui.Find<Button>(settings, "buttonOK").PerformClick();
-            });
+                Ui.OnForm(Ui.Item(form, "toolStripButtonSettings").PerformClick, delegate(Form settings)
+                {
+                    Ui.Find<TextBox>(settings, "textBoxT3dExePath").Text = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "t3d.exe");
+                    Ui.Find<Button>(settings, "buttonOK").PerformClick();
+                });
 
-            Ui.Item(modeler, "createT3DInputFIleToolStripMenuItem").PerformClick();
-            // With the path set, no file dialog asks for it; one that did is cancelled.
-            Ui.OnForm(Ui.Item(modeler, "runT3dToolStripMenuItem").PerformClick, delegate { });
-            Ui.WaitForMesh("t3d.out");
-            Ui.Item(form, "toolStripButtonMeshEditor").PerformClick();
-            Ui.LoadMesh(form.MyMeshEditor, "t3d.out");
+                Ui.Item(modeler, "createT3DInputFIleToolStripMenuItem").PerformClick();
+                // With the path set, no file dialog asks for it; one that did is cancelled.
+                Ui.OnForm(Ui.Item(modeler, "runT3dToolStripMenuItem").PerformClick, delegate { });
+                Ui.WaitForMesh("t3d.out");
+                Ui.Item(form, "toolStripButtonMeshEditor").PerformClick();
+                Ui.LoadMesh(form.MyMeshEditor, "t3d.out");
 
-            Mesh mesh = form.MyMeshEditor.Mesh;
-            Assert.Equal(12, mesh.Nodes.Count);
-            Assert.Equal(10, mesh.Elements.Count);
-            Assert.Equal(8, Ui.Area(mesh.Elements), 6);
-            Assert.Equal(8, mesh.NodeSets.Count);
-            Assert.Equal(1, Assert.Single(mesh.ElementSets).Index);
+                Mesh mesh = form.MyMeshEditor.Mesh;
+                Assert.Equal(12, mesh.Nodes.Count);
+                Assert.Equal(10, mesh.Elements.Count);
+                Assert.Equal(8, Ui.Area(mesh.Elements), 6);
+                Assert.Equal(8, mesh.NodeSets.Count);
+                Assert.Equal(1, Assert.Single(mesh.ElementSets).Index);
+            }
+            finally
+            {
+                Ui.ForgetSettings();
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
@@ -214,6 +215,27 @@ namespace oofemanager.Tests
         public static void SetField(object o, string name, object value)
         {
             o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
+        }
+
+        /// <summary>
+        /// The program's settings, which the Settings dialog saves for the next start.
+        /// </summary>
+        public static ApplicationSettingsBase Settings()
+        {
+            return (ApplicationSettingsBase)typeof(GeometryForm).Assembly.GetType("oofemanager.Properties.Settings").GetProperty("Default").GetValue(null, null);
+        }
+
+        /// <summary>
+        /// Empties and saves the settings, so a test that saved paths leaves none behind.
+        /// </summary>
+        public static void ForgetSettings()
+        {
+            ApplicationSettingsBase settings = Settings();
+            foreach (SettingsProperty property in settings.Properties)
+            {
+                settings[property.Name] = "";
+            }
+            settings.Save();
         }
     }
 }
