@@ -173,13 +173,20 @@ namespace oofemanager
             // A one-pixel arrow at the midpoint shows the direction from vertex1 to vertex2.
             Pen p2 = new Pen(Brushes.Black, 3);
             p2.StartCap = LineCap.Round;
-            p2.CustomEndCap = new AdjustableArrowCap(4, 4);
+            AdjustableArrowCap arrow = new AdjustableArrowCap(4, 4);
+            p2.CustomEndCap = arrow;
 
-            // For a curve whose two ends land on the same pixel, length is 0 and the arrow end
-            // becomes NaN.
+            // A curve whose two ends land on the same pixel has length 0 and no direction, so it
+            // gets no arrow.
             float length = (float)Math.Sqrt((point2X - point1X) * (point2X - point1X) + (point2Y - point1Y) * (point2Y - point1Y));
 
-            g.DrawLine(p2, (point2X + point1X) / 2, (point2Y + point1Y) / 2, (point2X + point1X) / 2 + (point2X - point1X) / length, (point2Y + point1Y) / 2 + (point2Y - point1Y) / length);
+            if (length > 0)
+            {
+                g.DrawLine(p2, (point2X + point1X) / 2, (point2Y + point1Y) / 2, (point2X + point1X) / 2 + (point2X - point1X) / length, (point2Y + point1Y) / 2 + (point2Y - point1Y) / length);
+            }
+            p.Dispose();
+            p2.Dispose();
+            arrow.Dispose();
 
         }
 

@@ -217,9 +217,9 @@ namespace oofemanager
 
             foreach (NodeSet nodeSet in nodeSets)
             {
-                // The set's Index and its node collection fill the first two columns. The BC and
+                // The set's Index and its node numbers fill the first two columns. The BC and
                 // Show cells start empty.
-                dataGridViewNodeSets.Rows.Add(nodeSet.Index, nodeSet.Nodes);
+                dataGridViewNodeSets.Rows.Add(nodeSet.Index, String.Join(" ", nodeSet.Nodes.ConvertAll(n => n.Number)));
             }
         }
 
@@ -235,7 +235,7 @@ namespace oofemanager
             }
             foreach (ElementSet elementSet in elementSets)
             {
-                dataGridViewElementSets.Rows.Add(elementSet.Index, elementSet.Elements);
+                dataGridViewElementSets.Rows.Add(elementSet.Index, String.Join(" ", elementSet.Elements.ConvertAll(el => el.Number)));
 
                 if (elementSet.Material != null)
                 {
@@ -398,10 +398,9 @@ namespace oofemanager
                 {
                     if (meshEditor2D.Mesh.NodeSets[i].Index == nodeSetIndex)
                     {
-                        // Unlike the BC columns above, the set's list position plus one is kept
-                        // here. That is the value compared against each node's NodeSetsId. For
-                        // example, the set at position 0 is matched as 1.
-                        searchedNodeSetIndex = i + 1;
+                        // Unlike the BC columns above, the set's Index is kept here. That is the
+                        // value compared against each node's NodeSetsId.
+                        searchedNodeSetIndex = meshEditor2D.Mesh.NodeSets[i].Index;
                     }
                 }
 
@@ -409,8 +408,8 @@ namespace oofemanager
                 {
                     foreach (Node node in meshEditor2D.Mesh.Nodes)
                     {
-                        // Only nodes whose NodeSetsId list holds that position-plus-one value are
-                        // shown or hidden by the Show checkbox.
+                        // Only nodes whose NodeSetsId list holds that Index are shown or hidden by
+                        // the Show checkbox.
                         if (node.NodeSetsId.Contains(searchedNodeSetIndex))
                         {
                             // The Show column is a checkbox column, so its value is cast straight
@@ -894,24 +893,24 @@ namespace oofemanager
             streamWriter.WriteLine(analysis.AnalysisOutput());
             streamWriter.WriteLine("domain 2dplanestress");
             streamWriter.WriteLine("OutputManager tstep_all dofman_all element_all");
-            // The counts in this header must match the number of records written below. Nodes,
-            // elements and materials come from the fields filled by the mesh change handlers, so
-            // those handlers must have run at least once before this method is called.
-            streamWriter.WriteLine("ndofman " + nodes.Count.ToString() +
-                " nelem " + elements.Count.ToString() +
+            // The counts in this header must match the number of records written below. All of
+            // them come from the mesh's own lists, so the file can be written before any material
+            // exists.
+            streamWriter.WriteLine("ndofman " + meshEditor2D.Mesh.Nodes.Count.ToString() +
+                " nelem " + meshEditor2D.Mesh.Elements.Count.ToString() +
                 " ncrosssect " + meshEditor2D.Mesh.CrossSections.Count.ToString() + 
-                " nmat " + materials.Count.ToString() +
+                " nmat " + meshEditor2D.Mesh.Materials.Count.ToString() +
                 " nbc " + meshEditor2D.Mesh.BoundaryConditions.Count.ToString() +
                 " nltf 1 nic 0");
 
             // Records are written in the order of the header: nodes, elements, cross sections,
             // materials, boundary conditions, then the load time function.
-            foreach (Node node in nodes)
+            foreach (Node node in meshEditor2D.Mesh.Nodes)
             {
                 streamWriter.WriteLine(node.NodeOutput());
             }// end foreach
 
-            foreach (Element element in elements)
+            foreach (Element element in meshEditor2D.Mesh.Elements)
             {
                 // Element records depend on the chosen analysis, so analysis is passed along.
                 streamWriter.WriteLine(element.ElementOutput(analysis));
@@ -920,13 +919,13 @@ namespace oofemanager
             {
                 streamWriter.WriteLine(cs.CrossSectionOutput());
             }// end foreach
-            foreach (Material material in materials)
+            foreach (Material material in meshEditor2D.Mesh.Materials)
             {
                 streamWriter.WriteLine(material.MaterialOutput());
             }// end foreach
             foreach (BoundaryCondition boundary in meshEditor2D.Mesh.BoundaryConditions)
             {
-                streamWriter.WriteLine("BoundaryCondition " + boundary.Number + " prescribedValue " + boundary.PrescribedValue + " loadTimeFunction 1");
+                streamWriter.WriteLine("BoundaryCondition " + boundary.Number + " prescribedValue " + boundary.PrescribedValue.ToString(System.Globalization.CultureInfo.InvariantCulture) + " loadTimeFunction 1");
             }
             // This is the only load time function written, which is why the header says nltf 1.
             streamWriter.WriteLine("ConstantFunction 1 f(t) 1.0");

@@ -332,6 +332,7 @@ namespace oofemanager
             {
                 g.DrawLine(gridPen, 0, j, width, j);
             }
+            gridPen.Dispose();
         }
 
 
@@ -366,6 +367,7 @@ namespace oofemanager
 
 
             g.FillRectangle(Brushes.White, (int)(coordinatesOrigin.X + cursorPosition.X * gridResolution - 5), (int)(coordinatesOrigin.Y + cursorPosition.Y * gridResolution - 5), 10, 10);
+            p.Dispose();
         }
 
 
@@ -390,6 +392,7 @@ namespace oofemanager
 
             //y oikeaan laitaan
             g.DrawString("" + (cursorPosition.Y * s), f, b, width - 80, (int)(cursorPosition.Y * gridResolution + coordinatesOrigin.Y + 5));
+            f.Dispose();
         }
 
 
@@ -416,6 +419,7 @@ namespace oofemanager
                 //y-akseli
                 g.DrawLine(p, (int)(coordinatesOrigin.X), 0, (int)(coordinatesOrigin.X), height);
             }
+            p.Dispose();
         }
 
 
@@ -438,6 +442,8 @@ namespace oofemanager
                 g.DrawLine(p, (int)(coordinatesOrigin.X), (int)(coordinatesOrigin.Y), (int)(coordinatesOrigin.X) + 100, (int)(coordinatesOrigin.Y));
                 g.DrawLine(p, (int)(coordinatesOrigin.X), (int)(coordinatesOrigin.Y), (int)(coordinatesOrigin.X), (int)(coordinatesOrigin.Y) + 100);
             }
+            p.Dispose();
+            aac.Dispose();
         }
 
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace oofemanager
 {
@@ -54,10 +55,10 @@ namespace oofemanager
                 nu = (double)constants[2];
                 tAlpha = (double)constants[3];
                 paramaters = new List<object>();
-                // This list is ordered E, nu, density, tAlpha, unlike the other constructors.
+                // Ordered density, E, nu, tAlpha, like the other constructors.
+                paramaters.Add(density);
                 paramaters.Add(E);
                 paramaters.Add(nu);
-                paramaters.Add(density);
                 paramaters.Add(tAlpha);
             }
             this.index = index;
@@ -72,8 +73,9 @@ namespace oofemanager
         public override string MaterialOutput()
         {
             // Material 1 with defaults gives "ISOLE 1 d 1 E 100000 n 0.2 tAlpha 1E-14", each
-            // double formatted with the current culture.
-            return "ISOLE " + Number + " d " + density + " E " + E + " n " + nu + " tAlpha " + tAlpha;
+            // double formatted with the invariant culture.
+            return "ISOLE " + Number + " d " + density.ToString(CultureInfo.InvariantCulture) + " E " + E.ToString(CultureInfo.InvariantCulture) +
+                " n " + nu.ToString(CultureInfo.InvariantCulture) + " tAlpha " + tAlpha.ToString(CultureInfo.InvariantCulture);
         }
     }
 }

@@ -140,6 +140,7 @@ namespace oofemanager
                 g.DrawLine(pen, (float)(nodes[i].X * scale + grid.Origin.X), (float)(nodes[i].Y * scale + grid.Origin.Y), (float)(nodes[i + 1].X * scale + grid.Origin.X), (float)(nodes[i + 1].Y * scale + grid.Origin.Y));
             }
             g.DrawLine(pen, (float)(nodes[2].X * scale + grid.Origin.X),(float)(nodes[2].Y * scale + grid.Origin.Y), (float)(nodes[0].X * scale + grid.Origin.X), (float)(nodes[0].Y * scale + grid.Origin.Y));
+            pen.Dispose();
         }
         
 

@@ -230,9 +230,10 @@ namespace oofemanager
             {
                 if (iT == Element.InterpolationType.linear)
                 {
-                    // The triangle is built with id equal to the element count, but it is not
-                    // added to the elements list.
+                    // The triangle is built with id equal to the element count and added to the
+                    // elements list.
                     LinearTriangle kolmio = new LinearTriangle(nodeList, elements.Count);
+                    elements.Add(kolmio);
                 }
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -345,7 +346,7 @@ namespace oofemanager
 				{
 					if (tokens[tkcount]!="")
 					{
-						doubleToken[index] = Double.Parse(tokens[tkcount]);
+						doubleToken[index] = Double.Parse(tokens[tkcount], CultureInfo.InvariantCulture);
 						index++;
 					}
 				}
@@ -618,7 +619,7 @@ namespace oofemanager
 	   		{
 		     	this.dataGridViewNodeSets.Rows.Add(new object[] 
 			    {
-						ns.Index, ns.Nodes
+						ns.Index, String.Join(" ", ns.Nodes.ConvertAll(n => n.Number))
 			    });
 			}
 	    }
@@ -639,7 +640,7 @@ namespace oofemanager
 	   		{
 			    this.dataGridViewElementSets.Rows.Add(new object[] 
 			    {
-						es.Index, es.Elements
+						es.Index, String.Join(" ", es.Elements.ConvertAll(el => el.Number))
 			    });
 			    
 			    if(es.Material != null)
@@ -781,9 +782,8 @@ namespace oofemanager
 				{
 					if(this.Mesh.NodeSets[i].Index == nsNumber)
 					{
-						// The Show column matches nodes by list position plus one against
-						// NodeSetsId, not by the Index read from column 0.
-						crtNsI = i+1;
+						// The Show column matches nodes by the set's Index against NodeSetsId.
+						crtNsI = this.Mesh.NodeSets[i].Index;
 					}
 				}
 				
@@ -1025,8 +1025,8 @@ namespace oofemanager
 		}
 
 		/// <summary>
-		/// This handler is the one wired to the Create button. It behaves like
-		/// buttonCreateCS_Click, and takes the thick and width of a Simple CS from its grid.
+		/// This handler is the one wired to the Create button. It takes the thick and width of a
+		/// Simple CS from its grid, and adds nothing while no type is chosen.
 		/// </summary>
 		void buttonCreateCS_Click_1(object sender, EventArgs e)
 		{
@@ -1037,8 +1037,8 @@ namespace oofemanager
 				simpleCS.Thick = Int32.Parse(this.dataGridViewSimpleCS.Rows[0].Cells[0].Value.ToString());
 				simpleCS.Width = Int32.Parse(this.dataGridViewSimpleCS.Rows[0].Cells[1].Value.ToString());
 				this.cSection = simpleCS;
+				this.Mesh.CrossSections.Add(this.cSection);
 			}
-			this.Mesh.CrossSections.Add(this.cSection);
 			this.updateCSDataGridView();
 		}
 
@@ -1117,34 +1117,33 @@ namespace oofemanager
 			w.WriteLine("vtk tstep_all domain_all primvars 1 1 vars 2 1 4");
 			w.WriteLine("domain 2dplanestress");
 			w.WriteLine("OutputManager tstep_all dofman_all element_all");
-			// The counts come from the lists cached by the change handlers and by
-			// updateCSDataGridView, so mesh loading, a material change and a cross section
-			// creation must all have happened before this runs.
-			w.WriteLine("ndofman " + nodes.Count + " nelem " + elements.Count + " ncrosssect " + this.Mesh.CrossSections.Count + " nmat " + materials.Count + " nbc " + this.Mesh.BoundaryConditions.Count + " nltf 1 nic 0");
+			// The counts and records come from the mesh's own lists, so the file can be written
+			// before any material or cross section exists.
+			w.WriteLine("ndofman " + this.Mesh.Nodes.Count + " nelem " + this.Mesh.Elements.Count + " ncrosssect " + this.Mesh.CrossSections.Count + " nmat " + this.Mesh.Materials.Count + " nbc " + this.Mesh.BoundaryConditions.Count + " nltf 1 nic 0");
 			
-			foreach(Node n in nodes)
+			foreach(Node n in this.Mesh.Nodes)
 			{
 				w.WriteLine(n.NodeOutput());	// method for node output in oofem.in style
 			}
 			
-			foreach(Element e in elements)
+			foreach(Element e in this.Mesh.Elements)
 			{
 				w.WriteLine(e.ElementOutput(analysis));
 			}
 			
-			foreach(CrossSection cs in crossSections)
+			foreach(CrossSection cs in this.Mesh.CrossSections)
 			{
 				w.WriteLine(cs.CrossSectionOutput());
 			}
 			
-			foreach(Material m in materials)
+			foreach(Material m in this.Mesh.Materials)
 			{
 				w.WriteLine(m.MaterialOutput());
 			}
 			
 			foreach(BoundaryCondition bc in this.Mesh.BoundaryConditions)
 			{
-				w.WriteLine ("BoundaryCondition " + bc.Number + " prescribedValue "+ bc.PrescribedValue + " loadTimeFunction 1");
+				w.WriteLine ("BoundaryCondition " + bc.Number + " prescribedValue "+ bc.PrescribedValue.ToString(CultureInfo.InvariantCulture) + " loadTimeFunction 1");
 			}
 			String s = "ConstantFunction 1 f(t) 1.0";
 				

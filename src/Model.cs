@@ -110,22 +110,21 @@ namespace oofemanager
 
         public void AddVertex(double x, double y)
         {
-            // The new id is the current count, so at creation time it matches the vertex's index
-            // in the list.
-            Vertex newVertex = new Vertex(x, y, vertexes.Count);
+            // The new id follows the highest id in the list, so it stays unique after deletions.
+            Vertex newVertex = new Vertex(x, y, vertexes.Select(v => v.Number).DefaultIfEmpty(0).Max());
             vertexes.Add(newVertex);
         }
 
         public void AddCurve(Vertex v1, Vertex v2)
         {
-            // The id is taken from curves.Count, in the same way as for vertexes.
-            Curve newCurve = new Curve(v1, v2, curves.Count);
+            // The id follows the highest id, in the same way as for vertexes.
+            Curve newCurve = new Curve(v1, v2, curves.Select(c => c.Number).DefaultIfEmpty(0).Max());
             curves.Add(newCurve);
         }
 
         public void AddPatch(List<Curve> c)
         {
-            Patch newPatch = new Patch(c, patches.Count);
+            Patch newPatch = new Patch(c, patches.Select(p => p.Number).DefaultIfEmpty(0).Max());
             patches.Add(newPatch);
         }
 

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using ConsoleControl;
 
 
@@ -67,10 +68,9 @@ namespace oofemanager
         {
             consoleControl = cC;
 
-            // Built before InitializeComponent, so Width and Height are still the control's
-            // defaults and the origin is not centred on the final size.
-            grid = new Grid(20, 0.5, 0, new PointF(Width / 2, Height / 2));
             InitializeComponent();
+            // Built after InitializeComponent, so the origin is centred on the designed size.
+            grid = new Grid(20, 0.5, 0, new PointF(Width / 2, Height / 2));
 
             // UserPaint, AllPaintingInWmPaint and DoubleBuffer together make the whole scene draw
             // in OnPaint into an off-screen buffer, so the repaint after every mouse move does not
@@ -148,6 +148,7 @@ namespace oofemanager
                 float v1Y = (float)(curveCreator.Vertex1.Y * scale + grid.OriginY);	
 
                 g.DrawLine(greenPen, v1X, v1Y, mouseLocation.X, mouseLocation.Y);
+                greenPen.Dispose();
             }
             if (drawPatches)
             {
@@ -351,7 +352,7 @@ namespace oofemanager
         /// <summary>
         /// Each mode button toggles its own mode and turns the other three off, with the button
         /// checks kept in line with the flags. Switching modes also clears the selection, except
-        /// when the delete button is pressed.
+        /// when the delete button is pressed, and drops a half-built curve.
         /// </summary>
         private void toolStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
@@ -366,6 +367,8 @@ namespace oofemanager
                 addCurveButton.Checked = false;
                 addPatchButton.Checked = false;
                 deleteButton.Checked = false;
+                drawVirtualCurves = false;
+                curveCreator = new CurveCreator();
             }
             else if (e.ClickedItem == addCurveButton)
             {
@@ -378,6 +381,8 @@ namespace oofemanager
                 addCurveButton.Checked = addCurveFlag;
                 addPatchButton.Checked = false;
                 deleteButton.Checked = false;
+                drawVirtualCurves = false;
+                curveCreator = new CurveCreator();
             }
             else if (e.ClickedItem == addPatchButton)
             {
@@ -390,6 +395,8 @@ namespace oofemanager
                 addCurveButton.Checked = false;
                 addPatchButton.Checked = addPatchFlag;
                 deleteButton.Checked = false;
+                drawVirtualCurves = false;
+                curveCreator = new CurveCreator();
             }
             else if(e.ClickedItem == createT3dInputFileButton)
             {
@@ -406,6 +413,8 @@ namespace oofemanager
                 addCurveButton.Checked = false;
                 addPatchButton.Checked = false;
                 deleteButton.Checked = deleteFlag;
+                drawVirtualCurves = false;
+                curveCreator = new CurveCreator();
             }
         }
 
@@ -438,9 +447,9 @@ namespace oofemanager
             // patch refers to is already defined above it.
             foreach (Vertex v in model.Vertexes)
             {
-                // Numbers go through ToString() with the current culture, so the decimal separator
-                // follows the machine's regional settings.
-                t3dInputFile.WriteLine("vertex " + v.Number.ToString() + " xyz " + v.X.ToString() + " " + v.Y.ToString() + " " + v.Z.ToString());
+                // Coordinates are written with the invariant culture, so the decimal separator is a
+                // point whatever the machine's regional settings.
+                t3dInputFile.WriteLine("vertex " + v.Number.ToString() + " xyz " + v.X.ToString(CultureInfo.InvariantCulture) + " " + v.Y.ToString(CultureInfo.InvariantCulture) + " " + v.Z.ToString(CultureInfo.InvariantCulture));
             }
             foreach (Curve c in model.Curves)
             {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 
 namespace oofemanager
 {
@@ -89,7 +90,7 @@ namespace oofemanager
         /// </summary>
         public string NodeOutput()
         {
-            return "Node " + Number + " coords 3 " + x + " " + y + " 0 bc 2 " + bcX + " " + bcY;
+            return "Node " + Number + " coords 3 " + x.ToString(CultureInfo.InvariantCulture) + " " + y.ToString(CultureInfo.InvariantCulture) + " 0 bc 2 " + bcX + " " + bcY;
         }
     }
 }

@@ -72,7 +72,10 @@ namespace oofemanager
             }
             if (points.Count > 2)
             {
-                g.FillPolygon(new SolidBrush(Color.FromArgb(60, 0, 150, 0)), points.ToArray());
+                using (SolidBrush fill = new SolidBrush(Color.FromArgb(60, 0, 150, 0)))
+                {
+                    g.FillPolygon(fill, points.ToArray());
+                }
             }
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -67,6 +69,8 @@ namespace oofemanager.Tests
             Assert.Equal(new[] { 7 }, mesh.NodeSets[6].Nodes.ConvertAll(n => n.Number));
             Assert.DoesNotContain(mesh.NodeSets, s => s.Nodes.Exists(n => n.Number == 8));
             Assert.Equal(new[] { 3, 4 }, mesh.ElementSets[1].Elements.ConvertAll(e => e.Number));
+            mesh.AddElement(mesh.Nodes.GetRange(0, 3), Element.GeometryType.triangle, Element.InterpolationType.linear);
+            Assert.Equal(5, mesh.Elements.Count);
 
             GeometryForm other = Ui.Start();
             Mesh unflagged = OpenSample(other, sample.Replace("2         1", "2         0")).Mesh;
@@ -138,6 +142,7 @@ namespace oofemanager.Tests
 
             Material m = Assert.Single(editor.Mesh.Materials);
             Assert.Equal("ISOLE 1 d 1 E 210000 n 0.2 tAlpha 1E-06", m.MaterialOutput());
+            Assert.Equal(new object[] { 1.0, 210000.0, 0.2, 1E-06 }, m.Parameters);
             Assert.Equal("IsoLeMaterial", Ui.Find<DataGridView>(editor, "dataGridViewMaterialsIsoLe").Rows[0].Cells[1].Value);
         }
 
@@ -161,6 +166,10 @@ namespace oofemanager.Tests
         {
             GeometryForm form = Ui.Start();
             MeshEditor2D editor = OpenSample(form);
+
+            // Before a type is chosen, Create makes nothing.
+            Ui.Push(Ui.Find<Button>(editor, "buttonCreateCS"));
+            Assert.Empty(editor.Mesh.CrossSections);
 
             Choose(editor, "comboBoxCrossSectionType");
             Ui.Find<DataGridView>(editor, "dataGridViewSimpleCS").Rows[0].Cells[0].Value = "2";
@@ -217,23 +226,41 @@ namespace oofemanager.Tests
         [Fact]
         public void AnalysisTabWritesTheOofemInputFile()
         {
-            GeometryForm form = Ui.Start();
-            MeshEditor2D editor = OpenSample(form);
-            editor.Mesh.AddMaterial(new IsoLeMaterial(0));
-            Choose(editor, "comboBoxCrossSectionType");
-            Ui.Find<DataGridView>(editor, "dataGridViewSimpleCS").Rows[0].Cells[1].Value = "4";
-            Ui.Push(Ui.Find<Button>(editor, "buttonCreateCS"));
-            Ui.Find<TextBox>(editor, "textBoxBcValue").Text = "2.5";
-            Ui.Push(Ui.Find<Button>(editor, "buttonCreateBC"));
-            Ui.Find<DataGridView>(editor, "dataGridViewElementSets").Rows[0].Cells[2].Value = 1;
-            Choose(editor, "comboBoxAnalysisType");
+            // A machine that reads and writes a decimal comma still reads the mesh and writes the
+            // file with a point.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            string[] lines;
+            try
+            {
+                GeometryForm form = Ui.Start();
+                MeshEditor2D editor = OpenSample(form);
 
-            Ui.Push(Ui.Find<Button>(editor, "buttonCreateOofemInputFile"));
+                // Before any material or cross section exists, the file holds none.
+                Ui.Push(Ui.Find<Button>(editor, "buttonCreateOofemInputFile"));
+                Assert.Contains("ndofman 8 nelem 4 ncrosssect 0 nmat 0 nbc 1 nltf 1 nic 0", File.ReadAllLines("oofem.in"));
 
-            string[] lines = File.ReadAllLines("oofem.in");
+                editor.Mesh.AddMaterial(new IsoLeMaterial(0));
+                Choose(editor, "comboBoxCrossSectionType");
+                Ui.Find<DataGridView>(editor, "dataGridViewSimpleCS").Rows[0].Cells[1].Value = "4";
+                Ui.Push(Ui.Find<Button>(editor, "buttonCreateCS"));
+                Ui.Find<TextBox>(editor, "textBoxBcValue").Text = "2,5";
+                Ui.Push(Ui.Find<Button>(editor, "buttonCreateBC"));
+                Ui.Find<DataGridView>(editor, "dataGridViewElementSets").Rows[0].Cells[2].Value = 1;
+                Choose(editor, "comboBoxAnalysisType");
+
+                Ui.Push(Ui.Find<Button>(editor, "buttonCreateOofemInputFile"));
+                lines = File.ReadAllLines("oofem.in");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
             Assert.Contains("LinearStatic nsteps 1 nmodules 1", lines);
             Assert.Contains("ndofman 8 nelem 4 ncrosssect 1 nmat 1 nbc 2 nltf 1 nic 0", lines);
             Assert.Contains("Node 2 coords 3 2 0 0 bc 2 0 0", lines);
+            Assert.Contains("Node 7 coords 3 1 0.5 0 bc 2 0 0", lines);
             Assert.Contains("TrPlaneStress2d 1 nodes 3 1 5 4 mat 1 crossSect 0", lines);
             Assert.Contains("SimpleCS 1 thick 1 width 4", lines);
             Assert.Contains("ISOLE 1 d 1 E 100000 n 0.2 tAlpha 1E-14", lines);
@@ -246,6 +273,11 @@ namespace oofemanager.Tests
             GeometryForm form = Ui.Start();
             MeshEditor2D editor = OpenSample(form);
             Control mainTabs = form.Controls["tabControlMeshProperties"];
+
+            // Before any material exists, the file holds none.
+            Ui.Push(Ui.Find<Button>(mainTabs, "buttonCreateOofemInputFile"));
+            Assert.Contains("ndofman 8 nelem 4 ncrosssect 0 nmat 0 nbc 1 nltf 1 nic 0", File.ReadAllLines("oofem.in"));
+
             editor.Mesh.AddMaterial(new IsoLeMaterial(0));
             Choose(mainTabs, "comboBoxCrossSectionType");
             Ui.Find<DataGridView>(mainTabs, "dataGridViewSimpleCS").Rows[0].Cells[0].Value = "3";

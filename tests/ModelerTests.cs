@@ -1,23 +1,36 @@
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
 namespace oofemanager.Tests
 {
     /// <summary>
-    /// The Modeler, shown from the main window's toolbar. Its grid starts with the origin at pixel
-    /// (75, 75) and 40 pixels to a unit, so the rectangle 4 by 2 has its corners at (75, 75),
-    /// (235, 75), (235, 155) and (75, 155).
+    /// The Modeler, shown from the main window's toolbar. Its grid starts with the origin in the
+    /// middle of the control and 40 pixels to a unit, so the rectangle 4 by 2 has its corners at
+    /// the origin, 160 pixels right of it, and 80 pixels below those.
     /// </summary>
     public class ModelerTests
     {
-        static readonly Point[] corners = { new Point(75, 75), new Point(235, 75), new Point(235, 155), new Point(75, 155) };
+        static Point origin;
+        static Point[] corners;
 
         static Modeler2D OpenModeler(GeometryForm form)
         {
             Ui.Item(form, "toolStripButtonModeler").PerformClick();
+            origin = Point.Round(((Grid)Ui.Field(form.MyModeler, "grid")).Origin);
+            corners = new[] { At(0, 0), At(160, 0), At(160, 80), At(0, 80) };
             return form.MyModeler;
+        }
+
+        /// <summary>
+        /// The point that many pixels right of and below the grid's origin.
+        /// </summary>
+        static Point At(int x, int y)
+        {
+            return new Point(origin.X + x, origin.Y + y);
         }
 
         static void AddVertexes(Modeler2D modeler, params Point[] points)
@@ -82,8 +95,9 @@ namespace oofemanager.Tests
             Modeler2D modeler = OpenModeler(form);
             Assert.True(modeler.Visible);
 
-            // (124, 94) rounds to the grid point two squares right and one down: x 1, y 0.5.
-            AddVertexes(modeler, new Point(124, 94));
+            // 49 right and 19 down rounds to the grid point two squares right and one down: x 1,
+            // y 0.5.
+            AddVertexes(modeler, At(49, 19));
 
             Vertex v = Assert.Single(modeler.Model.Vertexes);
             Assert.Equal(1.0, v.X);
@@ -100,15 +114,24 @@ namespace oofemanager.Tests
             AddVertexes(modeler, corners[0], corners[1]);
 
             Ui.Press(Ui.Item(modeler, "addCurveButton"));
-            Ui.Move(modeler, 235, 75);
+            Ui.Move(modeler, corners[1].X, corners[1].Y);
             Assert.True(modeler.Model.Vertexes[1].IsSelected);
-            Ui.Click(modeler, 235, 75);
-            Ui.Click(modeler, 75, 75);
+            Ui.Click(modeler, corners[1].X, corners[1].Y);
+            Ui.Click(modeler, corners[0].X, corners[0].Y);
 
             Curve c = Assert.Single(modeler.Model.Curves);
             Assert.Same(modeler.Model.Vertexes[1], c.Vertex1);
             Assert.Same(modeler.Model.Vertexes[0], c.Vertex2);
             Assert.Equal(2, Ui.Find<DataGridView>(modeler, "dataGridViewCurves").Rows[0].Cells[1].Value);
+
+            // A vertex picked before the mode is switched off and on again starts no curve.
+            Ui.Click(modeler, corners[1].X, corners[1].Y);
+            Ui.Press(Ui.Item(modeler, "addCurveButton"));
+            Ui.Press(Ui.Item(modeler, "addCurveButton"));
+            Ui.Click(modeler, corners[0].X, corners[0].Y);
+            Assert.Single(modeler.Model.Curves);
+            Ui.Click(modeler, corners[1].X, corners[1].Y);
+            Assert.Same(modeler.Model.Vertexes[0], modeler.Model.Curves[1].Vertex1);
         }
 
         [Fact]
@@ -125,14 +148,14 @@ namespace oofemanager.Tests
 
             // The next patch starts from an empty list, and the first keeps its curves.
             Ui.Press(Ui.Item(modeler, "addPatchButton"));
-            Ui.Click(modeler, 155, 75);
+            Ui.Click(modeler, corners[0].X + 80, corners[0].Y);
             Assert.True(modeler.Model.Curves[0].InPatch);
             Assert.Equal(4, p.BoundaryCurves.Count);
 
             // The patch is filled, translucent, inside its curves.
             Bitmap bmp = new Bitmap(modeler.Width, modeler.Height);
             modeler.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-            Color inside = bmp.GetPixel(150, 120);
+            Color inside = bmp.GetPixel(origin.X + 75, origin.Y + 45);
             Assert.True(inside.G > inside.R && inside.G > inside.B);
         }
 
@@ -144,12 +167,19 @@ namespace oofemanager.Tests
             DrawRectangle(modeler);
 
             Ui.Press(Ui.Item(modeler, "deleteButton"));
-            Ui.Click(modeler, 75, 75);
+            Ui.Click(modeler, corners[0].X, corners[0].Y);
 
             Assert.Equal(3, modeler.Model.Vertexes.Count);
             Assert.Equal(new[] { 2, 3 }, modeler.Model.Curves.ConvertAll(c => c.Number));
             Assert.Empty(modeler.Model.Patches);
             Assert.Equal(2, Ui.Find<DataGridView>(modeler, "dataGridViewCurves").Rows.Count);
+
+            // What is added next takes a number that none left holds.
+            Ui.Press(Ui.Item(modeler, "deleteButton"));
+            AddVertexes(modeler, At(240, 0));
+            AddCurves(modeler, corners[1], corners[3]);
+            Assert.Equal(new[] { 2, 3, 4, 5 }, modeler.Model.Vertexes.ConvertAll(v => v.Number));
+            Assert.Equal(new[] { 2, 3, 4 }, modeler.Model.Curves.ConvertAll(c => c.Number));
         }
 
         [Fact]
@@ -175,6 +205,9 @@ namespace oofemanager.Tests
             model.SelectVertex(7);
             model.DeleteObject();
             Assert.Equal(3, model.Vertexes.Count);
+
+            model.AddPatch(new System.Collections.Generic.List<Curve>(model.Curves));
+            Assert.Equal(new[] { 2, 3 }, model.Patches.ConvertAll(p => p.Number));
         }
 
         [Fact]
@@ -206,7 +239,7 @@ namespace oofemanager.Tests
             Assert.True(modeler.Model.Patches[0].Hole);
 
             // The tables, built again, show the property and flags under their own columns.
-            AddVertexes(modeler, new Point(315, 75));
+            AddVertexes(modeler, At(240, 0));
             foreach (DataGridView table in new[] { own, main })
             {
                 Assert.Equal("3", table.Rows[2].Cells[5].Value.ToString());
@@ -225,7 +258,7 @@ namespace oofemanager.Tests
             Ui.Click(modeler, 100, 100, MouseButtons.Right);
             Ui.Move(modeler, 130, 90, MouseButtons.Right);
 
-            Assert.Equal(new PointF(105, 65), grid.Origin);
+            Assert.Equal(new PointF(origin.X + 30, origin.Y - 10), grid.Origin);
         }
 
         [Fact]
@@ -234,11 +267,23 @@ namespace oofemanager.Tests
             GeometryForm form = Ui.Start();
             Modeler2D modeler = OpenModeler(form);
             DrawRectangle(modeler);
+            AddVertexes(modeler, At(20, 40));
 
-            Ui.Press(Ui.Item(modeler, "createT3dInputFileButton"));
+            // A machine that writes a decimal comma still writes the file with a point.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Ui.Press(Ui.Item(modeler, "createT3dInputFileButton"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             string[] lines = File.ReadAllLines("t3d.in");
             Assert.Contains("vertex 2 xyz 4 0 0", lines);
+            Assert.Contains("vertex 5 xyz 0.5 1 0", lines);
             Assert.Contains("curve 3 vertex 4 3", lines);
             Assert.Contains("patch 1 normal 0 0 1 boundary curve 1 2 3 4", lines);
             Assert.Contains("T3D file generated successfully", Ui.Find<Control>(form, "consoleControl").Controls[0].Text);

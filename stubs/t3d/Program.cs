@@ -14,6 +14,8 @@ namespace t3d
     {
         static int Main(string[] args)
         {
+            // Numbers are read and written with a decimal point, whatever the machine's culture.
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             string input = "t3d.in", output = "t3d.out";
             double d = 1;
             for (int i = 0; i + 1 < args.Length; i++)
