@@ -198,17 +198,17 @@ namespace oofemanager
 
             // These are the line's normal coefficients a and b, so a*x + b*y = c holds on the
             // curve.
-            double xSquaredPlusYSquared = vertex1.Y - vertex2.Y;
-            double xYPlusyX = vertex2.X - vertex1.X;
+            double a = vertex1.Y - vertex2.Y;
+            double b = vertex2.X - vertex1.X;
 
-            double c = xSquaredPlusYSquared * vertex1.X + xYPlusyX * vertex1.Y;
+            double c = a * vertex1.X + b * vertex1.Y;
 
             // The mouse position is multiplied by Scale to bring it into vertex units before it is
             // compared.
-            double rootXSquaredYSquared = (xSquaredPlusYSquared * mouseLocation.X * mScale + xYPlusyX * mouseLocation.Y * mScale);
+            double cAtMouse = (a * mouseLocation.X * mScale + b * mouseLocation.Y * mScale);
 
             // Signed distance from the line, so the test below uses its absolute value.
-            double shortestDistance = (rootXSquaredYSquared - c) / Math.Sqrt(xSquaredPlusYSquared * xSquaredPlusYSquared + xYPlusyX * xYPlusyX);
+            double shortestDistance = (cAtMouse - c) / Math.Sqrt(a * a + b * b);
 
             double distanceFromP1 = Math.Sqrt((vertex1.X - mouseLocation.X * mScale) * (vertex1.X - mouseLocation.X * mScale) + (vertex1.Y - mouseLocation.Y * mScale) * (vertex1.Y - mouseLocation.Y * mScale));
 

@@ -86,9 +86,9 @@ namespace oofemanager
         /// </summary>
         public void AddElementsToElementSet(List<Element> e)
         {
-            foreach (Element curve in e)
+            foreach (Element element in e)
             {
-                elements.Add(curve);
+                elements.Add(element);
             }
         }
 

@@ -804,8 +804,8 @@ namespace oofemanager
             double pValue = Double.Parse(textBoxBcValue.Text.ToString());
             // The new boundary condition is numbered with the current count. The first one gets 0,
             // the next 1, and so on.
-            BoundaryCondition bcs = new BoundaryCondition(pValue, meshEditor2D.Mesh.BoundaryConditions.Count);
-            meshEditor2D.Mesh.BoundaryConditions.Add(bcs);
+            BoundaryCondition bc = new BoundaryCondition(pValue, meshEditor2D.Mesh.BoundaryConditions.Count);
+            meshEditor2D.Mesh.BoundaryConditions.Add(bc);
             updateBoundaryConditionDataGridView();
         }
 

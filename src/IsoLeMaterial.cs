@@ -22,11 +22,11 @@ namespace oofemanager
             tAlpha = 0.00000000000001;
             this.index = index;
             // Parameters order is density, E, nu, tAlpha, matching the form's grid columns.
-            paramaters = new List<object>();
-            paramaters.Add(density);
-            paramaters.Add(E);
-            paramaters.Add(nu);
-            paramaters.Add(tAlpha);
+            parameters = new List<object>();
+            parameters.Add(density);
+            parameters.Add(E);
+            parameters.Add(nu);
+            parameters.Add(tAlpha);
         }
 
         public IsoLeMaterial(double E, double nu, double d, double tA, int index)
@@ -37,11 +37,11 @@ namespace oofemanager
             this.tAlpha = tA;
             this.index = index;
 
-            paramaters = new List<object>();
-            paramaters.Add(density);
-            paramaters.Add(E);
-            paramaters.Add(nu);
-            paramaters.Add(tAlpha);
+            parameters = new List<object>();
+            parameters.Add(density);
+            parameters.Add(E);
+            parameters.Add(nu);
+            parameters.Add(tAlpha);
         }
 
         public IsoLeMaterial(List<Object> constants, int index)
@@ -54,12 +54,12 @@ namespace oofemanager
                 E = (double)constants[1];
                 nu = (double)constants[2];
                 tAlpha = (double)constants[3];
-                paramaters = new List<object>();
+                parameters = new List<object>();
                 // Ordered density, E, nu, tAlpha, like the other constructors.
-                paramaters.Add(density);
-                paramaters.Add(E);
-                paramaters.Add(nu);
-                paramaters.Add(tAlpha);
+                parameters.Add(density);
+                parameters.Add(E);
+                parameters.Add(nu);
+                parameters.Add(tAlpha);
             }
             this.index = index;
 

@@ -8,7 +8,7 @@ namespace oofemanager
     /// </summary>
     public class Material
     {
-        protected List<Object> paramaters;
+        protected List<Object> parameters;
         protected int index;
         public int Index
         {
@@ -23,12 +23,12 @@ namespace oofemanager
 
         public List<object> Parameters
         {
-            get { return paramaters; }
+            get { return parameters; }
         }
 
         public Material()
         {
-            paramaters = new List<object>();
+            parameters = new List<object>();
         }
 
         public virtual string MaterialOutput()

@@ -322,8 +322,8 @@ namespace oofemanager
 			line = r.ReadLine();
 			
 			List<int> nodeSetIds = new List<int>();
-			int cntElSetXminXmaxYminS =0;
-			int cntElSetLoad1Load2E =0;
+			int vertexSetCount =0;
+			int curveSetCount =0;
 			NodeSet nodeSet;
 			
 			for (int i=0; i<numNodes; i++)
@@ -353,23 +353,23 @@ namespace oofemanager
 				
 				// Ids of different entity types are shifted into one range so they can share the
 				// nodeSetIds list.
-				int allNodesXminXmaxYminSetId = 0;
+				int nodeSetId = 0;
 				
 				// For entity type 1 the entity id is used as it is.
 				if ((int)doubleToken[4] == 1)
 				{
-					allNodesXminXmaxYminSetId = (int)doubleToken[5];
+					nodeSetId = (int)doubleToken[5];
 				}
 				else if ((int)doubleToken[4] == 2)
 				{
 					// The offset for type 2 is frozen when the first type-2 node is seen. It
 					// equals the number of sets found up to then. For example, with type-1 sets 1,
 					// 2 and 3 already seen, type-2 id 1 becomes set 4.
-					if (cntElSetXminXmaxYminS == 0)
+					if (vertexSetCount == 0)
 					{
-						cntElSetXminXmaxYminS = nodeSetIds.Count;
+						vertexSetCount = nodeSetIds.Count;
 					}
-					allNodesXminXmaxYminSetId = (int)doubleToken[5] + cntElSetXminXmaxYminS;
+					nodeSetId = (int)doubleToken[5] + vertexSetCount;
 				}
 				else if ((int)doubleToken[4] == 5)
 				{
@@ -377,28 +377,28 @@ namespace oofemanager
 					// frozen. Type-5 id 1 after sets 1 to 3 (type 1) and 4 to 5 (type 2) becomes 1
 					// + 3 + 2 = 6. This relies on the file listing nodes grouped by entity type 1,
 					// then 2, then 5.
-					if (cntElSetLoad1Load2E == 0)
+					if (curveSetCount == 0)
 					{
-						cntElSetLoad1Load2E = nodeSetIds.Count - cntElSetXminXmaxYminS;
+						curveSetCount = nodeSetIds.Count - vertexSetCount;
 					}
-					allNodesXminXmaxYminSetId = (int)doubleToken[5] + cntElSetXminXmaxYminS + cntElSetLoad1Load2E;
+					nodeSetId = (int)doubleToken[5] + vertexSetCount + curveSetCount;
 				}
 				else
 				{
 					// A node on any other entity type gets -1 and belongs to no node set.
-					allNodesXminXmaxYminSetId = -1;
+					nodeSetId = -1;
 				}
 				
 				// A node set is created only the first time its shifted id appears.
-				if (!nodeSetIds.Contains(allNodesXminXmaxYminSetId) && allNodesXminXmaxYminSetId != -1)
+				if (!nodeSetIds.Contains(nodeSetId) && nodeSetId != -1)
 				{
-					nodeSetIds.Add(allNodesXminXmaxYminSetId);
-					nodeSet = new NodeSet(allNodesXminXmaxYminSetId);
+					nodeSetIds.Add(nodeSetId);
+					nodeSet = new NodeSet(nodeSetId);
 					mesh.AddNodeSet(nodeSet);
 				}
 				
 				// The node number is stored 0-based, which is the number from the file minus 1.
-				mesh.AddNode(doubleToken[1], doubleToken[2], (int)doubleToken[0]-1, allNodesXminXmaxYminSetId);
+				mesh.AddNode(doubleToken[1], doubleToken[2], (int)doubleToken[0]-1, nodeSetId);
 			}
 			
 			//For each node check the nodeSet to which it belongs and add the node to that nodeSet (new method)
@@ -724,7 +724,7 @@ namespace oofemanager
 			
 			string nsNum = this.dataGridViewNodeSets.Rows[rIndex].Cells[0].Value.ToString();
    			int nsNumber = int.Parse(nsNum);
-   			int crtNsI = -1;
+   			int searchedNodeSetIndex = -1;
    			
 			if (e.ColumnIndex == 2)
 			{
@@ -732,23 +732,23 @@ namespace oofemanager
 				{
 					if(this.Mesh.NodeSets[i].Index == nsNumber)
 					{
-						crtNsI = i;
+						searchedNodeSetIndex = i;
 					}
 				}
 				
-				if(crtNsI > -1)
+				if(searchedNodeSetIndex > -1)
 				{
 					// The set's BC is copied to every node in it and mirrored into the Nodes grid
 					// row number - 1, column 3.
-					this.Mesh.NodeSets[crtNsI].BcX = int.Parse(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value.ToString());
+					this.Mesh.NodeSets[searchedNodeSetIndex].BcX = int.Parse(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value.ToString());
 					if (!(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value is int))
-						this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.NodeSets[crtNsI].BcX;
+						this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.NodeSets[searchedNodeSetIndex].BcX;
 					
-					foreach(Node nd in this.Mesh.NodeSets[crtNsI].Nodes)
+					foreach(Node nd in this.Mesh.NodeSets[searchedNodeSetIndex].Nodes)
 					{
 						this.Mesh.Nodes[nd.Number - 1].BcX = int.Parse(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value.ToString());
 						
-						this.dataGridViewNodes.Rows[nd.Number - 1].Cells[3].Value = this.Mesh.NodeSets[crtNsI].BcX;
+						this.dataGridViewNodes.Rows[nd.Number - 1].Cells[3].Value = this.Mesh.NodeSets[searchedNodeSetIndex].BcX;
 					}
 				}			
 			}
@@ -758,21 +758,21 @@ namespace oofemanager
 				{
 					if(this.Mesh.NodeSets[i].Index == nsNumber)
 					{
-						crtNsI = i;
+						searchedNodeSetIndex = i;
 					}
 				}
 				
-				if(crtNsI > -1)
+				if(searchedNodeSetIndex > -1)
 				{
-					this.Mesh.NodeSets[crtNsI].BcY = int.Parse(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value.ToString());
+					this.Mesh.NodeSets[searchedNodeSetIndex].BcY = int.Parse(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value.ToString());
 					if (!(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value is int))
-						this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.NodeSets[crtNsI].BcY;
+						this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.NodeSets[searchedNodeSetIndex].BcY;
 					
-					foreach(Node nd in this.Mesh.NodeSets[crtNsI].Nodes)
+					foreach(Node nd in this.Mesh.NodeSets[searchedNodeSetIndex].Nodes)
 					{
 						this.Mesh.Nodes[nd.Number - 1].BcY = int.Parse(this.dataGridViewNodeSets.Rows[rIndex].Cells[cIndex].Value.ToString());
 					
-						this.dataGridViewNodes.Rows[nd.Number - 1].Cells[4].Value = this.Mesh.NodeSets[crtNsI].BcY;
+						this.dataGridViewNodes.Rows[nd.Number - 1].Cells[4].Value = this.Mesh.NodeSets[searchedNodeSetIndex].BcY;
 					}
 				}
 			}
@@ -783,15 +783,15 @@ namespace oofemanager
 					if(this.Mesh.NodeSets[i].Index == nsNumber)
 					{
 						// The Show column matches nodes by the set's Index against NodeSetsId.
-						crtNsI = this.Mesh.NodeSets[i].Index;
+						searchedNodeSetIndex = this.Mesh.NodeSets[i].Index;
 					}
 				}
 				
-				if(crtNsI > -1)
+				if(searchedNodeSetIndex > -1)
 				{
 					foreach(Node nd in this.Mesh.Nodes)
 					{
-						if(nd.NodeSetsId.Contains(crtNsI))
+						if(nd.NodeSetsId.Contains(searchedNodeSetIndex))
 						{
 							// The cell value is cast to Boolean, which requires the check box cell
 							// to have a value.
@@ -810,7 +810,7 @@ namespace oofemanager
 			
 			string esNum = this.dataGridViewElementSets.Rows[rIndex].Cells[0].Value.ToString();
    			int esNumber = int.Parse(esNum);
-   			int crtEsI = -1;
+   			int searchedElementSetIndex = -1;
    			
 			if (e.ColumnIndex == 2)
 			{
@@ -818,13 +818,13 @@ namespace oofemanager
 				{
 					if(this.Mesh.ElementSets[i].Index == esNumber)
 					{
-						crtEsI = i;
+						searchedElementSetIndex = i;
 					}
 				}
 				
-				if(crtEsI > -1)
+				if(searchedElementSetIndex > -1)
 				{
-					foreach(Element el in this.Mesh.ElementSets[crtEsI].Elements)
+					foreach(Element el in this.Mesh.ElementSets[searchedElementSetIndex].Elements)
 					{
 						// Every element of the set takes the set's material, and the Elements grid
 						// (column 3) is updated to match.
@@ -832,9 +832,9 @@ namespace oofemanager
 						
 						this.dataGridViewElements.Rows[el.Number - 1].Cells[3].Value = this.Mesh.Elements[el.Number - 1].MaterialNumber;
 					}
-					this.Mesh.ElementSets[crtEsI].MaterialNumber = int.Parse(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value.ToString());
+					this.Mesh.ElementSets[searchedElementSetIndex].MaterialNumber = int.Parse(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value.ToString());
 					if (!(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value is int))
-						this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.ElementSets[crtEsI].MaterialNumber;
+						this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.ElementSets[searchedElementSetIndex].MaterialNumber;
 				}
 			}
 			else if (e.ColumnIndex == 3)
@@ -843,20 +843,20 @@ namespace oofemanager
 				{
 					if(this.Mesh.ElementSets[i].Index == esNumber)
 					{
-						crtEsI = i;
+						searchedElementSetIndex = i;
 					}
 				}
 				
-				if(crtEsI > -1)
+				if(searchedElementSetIndex > -1)
 				{
-					this.Mesh.ElementSets[crtEsI].CrossSectionNumber = int.Parse(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value.ToString());
+					this.Mesh.ElementSets[searchedElementSetIndex].CrossSectionNumber = int.Parse(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value.ToString());
 					if (!(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value is int))
-						this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.ElementSets[crtEsI].CrossSectionNumber;
-					foreach(Element el in this.Mesh.ElementSets[crtEsI].Elements)
+						this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value = this.Mesh.ElementSets[searchedElementSetIndex].CrossSectionNumber;
+					foreach(Element el in this.Mesh.ElementSets[searchedElementSetIndex].Elements)
 					{
 						this.Mesh.Elements[el.Number - 1].CrossSectionNumber = int.Parse(this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value.ToString());
 						
-						this.dataGridViewElements.Rows[el.Number - 1].Cells[4].Value = this.Mesh.ElementSets[crtEsI].CrossSectionNumber;
+						this.dataGridViewElements.Rows[el.Number - 1].Cells[4].Value = this.Mesh.ElementSets[searchedElementSetIndex].CrossSectionNumber;
 					}
 				}			
 			}
@@ -866,11 +866,11 @@ namespace oofemanager
 				{
 					if(this.Mesh.ElementSets[i].Index == esNumber)
 					{
-						crtEsI = i;
+						searchedElementSetIndex = i;
 					}
 				}
 				
-				foreach(Element el in this.Mesh.ElementSets[crtEsI].Elements)
+				foreach(Element el in this.Mesh.ElementSets[searchedElementSetIndex].Elements)
 				{
 					this.Mesh.Elements[el.Number - 1].Selected = (Boolean)this.dataGridViewElementSets.Rows[rIndex].Cells[cIndex].Value;
 					this.Invalidate();
@@ -1107,8 +1107,8 @@ namespace oofemanager
 		/// </summary>
 		void createOofemInputFile(String file)
 		{
-			FileStream fS = new FileStream(file, FileMode.Create);
-			StreamWriter w = new StreamWriter(fS);
+			FileStream fs = new FileStream(file, FileMode.Create);
+			StreamWriter w = new StreamWriter(fs);
 			
 			w.WriteLine("oofem.out");
 			w.WriteLine("OOFEM Input File Generated by OOFEManager");
@@ -1155,7 +1155,7 @@ namespace oofemanager
 			
 			// The writer is closed first so its buffer is flushed before the stream is closed.
 			w.Close();
-			fS.Close();
+			fs.Close();
 		}
 		
 		void buttonCreateBC_Click(object sender, EventArgs e)

@@ -87,10 +87,10 @@ namespace oofemanager
             get { return this.isSelected; }
         }
 
-        public Vertex(double x1, double x2, int id)
+        public Vertex(double x, double y, int id)
         {
-            x = x1;
-            y = x2;
+            this.x = x;
+            this.y = y;
             z = 0;
             index = id;
         }
