@@ -574,9 +574,6 @@ namespace oofemanager
 
             foreach (CrossSection cs in crossSections)
             {
-                // CrossSectionName is called here and its result is dropped; the next line calls
-                // it again for the grid.
-                cs.CrossSectionName();
                 dataGridViewCS.Rows.Add(cs.Number, cs.CrossSectionName());
                 // As with materials, each cross section number is added to both combo columns only
                 // once.
@@ -801,7 +798,7 @@ namespace oofemanager
         {
             // The text box must hold a number that Double.Parse accepts. Otherwise a
             // FormatException is thrown and no boundary condition is created.
-            double pValue = Double.Parse(textBoxBcValue.Text.ToString());
+            double pValue = Double.Parse(textBoxBcValue.Text);
             // The new boundary condition is numbered with the current count. The first one gets 0,
             // the next 1, and so on.
             BoundaryCondition bc = new BoundaryCondition(pValue, meshEditor2D.Mesh.BoundaryConditions.Count);

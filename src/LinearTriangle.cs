@@ -70,19 +70,10 @@ namespace oofemanager
         {
             // The three edges run 0-1, 1-2 and 2-0 in node order. The list is local and is
             // discarded when the method returns.
-            List<Edge> tmpEList = new List<Edge>();
-
-            Edge tmpE = new Edge(nodes[0], nodes[1], 0);
-
-            tmpEList.Add(tmpE);
-
-            tmpE = new Edge(nodes[1], nodes[2], 0);
-
-            tmpEList.Add(tmpE);
-
-            tmpE = new Edge(nodes[2], nodes[0], 0);
-
-            tmpEList.Add(tmpE);
+            List<Edge> edges = new List<Edge>();
+            edges.Add(new Edge(nodes[0], nodes[1], 0));
+            edges.Add(new Edge(nodes[1], nodes[2], 0));
+            edges.Add(new Edge(nodes[2], nodes[0], 0));
         }
         
 

@@ -162,8 +162,6 @@ namespace oofemanager
         /// </summary>
         public void DeleteObject()
         {
-            object selObj;
-            selObj = selectedObject;
         }
 
 

@@ -59,7 +59,7 @@ namespace oofemanager
 		public MeshEditor2D(ConsoleControl.ConsoleControl cC)
 		{
 			consoleControl = cC;
-			grid = new Grid(20, 0.5, 0, new PointF( (float)(this.Width/2), (float)(this.Height/2)));
+			grid = new Grid(20, 0.5, 0, new PointF(this.Width/2, this.Height/2));
 			InitializeComponent();
 			// User painting with double buffering keeps the redraw on every mouse move from
 			// flickering.
@@ -158,7 +158,7 @@ namespace oofemanager
 			if(e.Button == MouseButtons.Middle)
 			{
 				// The middle button resets pan and zoom about the current control centre.
-				grid.Reset(new PointF( (float)(this.Width/2), (float)(this.Height/2)));
+				grid.Reset(new PointF(this.Width/2, this.Height/2));
 				grid.MoveCursor(this.PointToClient(Cursor.Position));
 				Invalidate();
 			}
@@ -941,9 +941,6 @@ namespace oofemanager
 			
 	   		foreach(CrossSection cs in crossSections)
 	   		{
-	   			// The name is computed again for the row below.
-	   			cs.CrossSectionName();
-	   			
 		     	this.dataGridViewCS.Rows.Add(new object[] 
 			    { 
 						cs.Number, cs.CrossSectionName()
@@ -1145,13 +1142,7 @@ namespace oofemanager
 			{
 				w.WriteLine ("BoundaryCondition " + bc.Number + " prescribedValue "+ bc.PrescribedValue.ToString(CultureInfo.InvariantCulture) + " loadTimeFunction 1");
 			}
-			String s = "ConstantFunction 1 f(t) 1.0";
-				
-			// The text is encoded with the system default code page and decoded as UTF-8. For this
-			// ASCII line the result is the same text.
-			byte[] s1 = System.Text.Encoding.Default.GetBytes(s);
-			s = System.Text.Encoding.UTF8.GetString(s1);
-			w.WriteLine(s);
+			w.WriteLine("ConstantFunction 1 f(t) 1.0");
 			
 			// The writer is closed first so its buffer is flushed before the stream is closed.
 			w.Close();
@@ -1162,7 +1153,7 @@ namespace oofemanager
 		{
 			// The value must parse as a double with the current culture, otherwise FormatException
 			// is thrown.
-			double pvalue = double.Parse(this.textBoxBcValue.Text.ToString());
+			double pvalue = double.Parse(this.textBoxBcValue.Text);
 			// The new BC takes the current count as its number, so BCs are numbered 0, 1, 2 and so
 			// on in creation order.
 			BoundaryCondition bc = new BoundaryCondition(pvalue, this.Mesh.BoundaryConditions.Count);

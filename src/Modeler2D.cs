@@ -563,7 +563,7 @@ namespace oofemanager
 				else virtualValue = "No";
 				// The order of values must match the designer columns: Number, X, Y, Weight, Size,
 				// Property, Output, Hidden, Virtual.
-				dataGridViewVertexes.Rows.Add((object)v.Number, (object)v.X, (object)v.Y, (object)v.Weight, (object)v.Size, (object)v.Property, (object)outputValue, (object)hiddenValue, (object)virtualValue);
+				dataGridViewVertexes.Rows.Add(v.Number, v.X, v.Y, v.Weight, v.Size, v.Property, outputValue, hiddenValue, virtualValue);
 			}
 		}
 
@@ -575,7 +575,7 @@ namespace oofemanager
                 dataGridViewCurves.Rows.RemoveAt(rowCount - 1 - i);
             foreach (Curve c in curves)
             {
-                dataGridViewCurves.Rows.Add((object)c.Number, (object)c.Vertex1.Number, (object)c.Vertex2.Number);
+                dataGridViewCurves.Rows.Add(c.Number, c.Vertex1.Number, c.Vertex2.Number);
             }
         }
 
@@ -601,7 +601,7 @@ namespace oofemanager
 				else isHoleValue = "No";
 
                 // The boundary column receives an int array, not a string.
-                dataGridViewPatches.Rows.Add((object)p.Number, (object)boundaryCurveNumbers.ToArray(), (object)p.Subpatches.ToString(), (object)isHoleValue);
+                dataGridViewPatches.Rows.Add(p.Number, boundaryCurveNumbers.ToArray(), p.Subpatches.ToString(), isHoleValue);
             }
         }
 

@@ -46,7 +46,7 @@ namespace oofemanager
         /// </summary>
         public override string CrossSectionOutput()
         {
-            return CrossSectionName().ToString() + " " +
+            return CrossSectionName() + " " +
                 Number.ToString() + " thick " +
                 thick.ToString() + " width " +
                 width.ToString();
