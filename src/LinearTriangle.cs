@@ -144,7 +144,7 @@ namespace oofemanager
         {
             // The type is set only for a plane stress analysis. Any other analysis keeps the
             // previous value, which starts as the enum default, TrPlaneStress2d.
-            giveOOfemElementType(a);
+            giveOofemElementType(a);
 
             // The result has the form "<type> <number> nodes 3 n0 n1 n2 mat m crossSect c", using
             // the node Numbers in stored order.
@@ -156,7 +156,7 @@ namespace oofemanager
         /// Apumetodi joka asettaa elementin tyypin analyysin perusteella
         /// </summary>
         /// <param name="a">analyysi jota kuvataan</param>
-        private void giveOOfemElementType(Analysis a)
+        private void giveOofemElementType(Analysis a)
         {
             if (a.AnalType == Analysis.AnalysisType.PlaneStress)
             {
